@@ -1,0 +1,68 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Selneza.Asp.Pages.Production;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    public class SplitContainerExTests
+    {
+        // Reaches the control's own mouse handlers, as a user's pointer over the slide button would.
+        class ClickableSplitContainer : SplitContainerEx
+        {
+            public void ClickAt(Point p)
+            {
+                OnMouseMove(new MouseEventArgs(MouseButtons.None, 0, p.X, p.Y, 0));
+                OnMouseUp(new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
+            }
+        }
+
+        static bool PumpUntil(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            Application.DoEvents();
+            return done();
+        }
+
+        [Fact]
+        public void SlideButtonClosesPanel2AndReopensItAtItsDistance()
+        {
+            using (Form form = new Form { ClientSize = new Size(792, 149) })
+            {
+                ClickableSplitContainer split = new ClickableSplitContainer();
+                ((System.ComponentModel.ISupportInitialize)split).BeginInit();
+                split.Dock = DockStyle.Fill;
+                split.SlidePanel = SplitContainerEx.eSlidePanel.Panel2;
+                split.SlidePanelMinDistance = 100;
+                split.SlideState = SplitContainerEx.eSlideState.Opened;
+                split.SplitterWidth = 8;
+                form.Controls.Add(split);
+                split.SplitterDistance = 450;
+                ((System.ComponentModel.ISupportInitialize)split).EndInit();
+                form.Show();
+                split.Refresh();
+                Application.DoEvents();
+
+                Point button = new Point(split.SplitterDistance + split.SplitterWidth / 2, split.Height / 2);
+                int farSide = split.Width - split.SplitterWidth;
+
+                split.ClickAt(button);
+                Assert.True(PumpUntil(() => split.SplitterDistance == farSide));
+                Assert.Equal(SplitContainerEx.eSlideState.Closed, split.SlideState);
+
+                split.Refresh();
+                split.ClickAt(new Point(split.SplitterDistance + split.SplitterWidth / 2, split.Height / 2));
+                Assert.True(PumpUntil(() => split.SplitterDistance == 450));
+                Assert.Equal(SplitContainerEx.eSlideState.Opened, split.SlideState);
+            }
+        }
+    }
+}
