@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;

@@ -1,12 +1,10 @@
 using System.Windows.Forms;
 
 using Selneza.Asp.Pages.Common;
-using Selneza.Asp.Pages.Common.ExcelPrint4;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.Print;
-using Selneza.BCL.Util.Common;
 
 namespace Selneza.Asp.Pages.PurchaseMaterial
 {

@@ -7,13 +7,9 @@ using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.BpControls;
 
-using Melralia.SELNEZA.ICube.Service.NetSpa;
 using C1.Win.C1FlexGrid;
 using Selneza.Asp.Pages.Common;
-using Selneza.Asp.Pages.Common.HLP;
 using Selneza.Asp.Windows.Print;
-using Selneza.Asp.Windows.BpControls.ImgMgrCtrl;
-using Melralia.SELNEZA.ICube.Service.Message;
 using Selneza.BCL.Util;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.OneControls.FlexGrids;

@@ -395,7 +395,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 
                 case "btnSWC1":
                     // The SWC buttons are active only with the SWC customization.
-                    if (!isCustomizeSWC)
+                    if (!isCustomizeTELRELOR)
                     {
                         return;
                     }
@@ -429,7 +429,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 
                 #region [btnSWC2 도면보기]
                 case "btnSWC2": //도면보기 
-                    if (!isCustomizeSWC)
+                    if (!isCustomizeTELRELOR)
                     {
                         return;
                     }
@@ -506,7 +506,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 
                 #region [btnSWC3 비고확인()]
                 case "btnSWC3": //비고확인() 
-                    if (!isCustomizeSWC)
+                    if (!isCustomizeTELRELOR)
                     {
                         return;
                     }

@@ -377,8 +377,8 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 				_flex_H[_flex_H.Row, "SEMP_CD"] = IGlobal.InfoUser.UserCode;
 			}
 
-			#region isCustomizeE2BPLUS
-			if (isCustomizeE2BPLUS)
+			#region isCustomizeSOLLERIX
+			if (isCustomizeSOLLERIX)
 			{
 				_flex_H[_flex_H.Row, "REMARK_DC"] = oE2B_REMARK_DC.AControlText;
 					
@@ -423,7 +423,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 				}
 				
 				#region ERP-2006-CHN-065
-				if(isCustomizeE2BPLUS)
+				if(isCustomizeSOLLERIX)
 				{
 					// An empty or approved flag locks the remark and the detail form.
 					if(String.IsNullOrEmpty(_flex_H[_flex_H.Row,"SUNGIN_YN"].ToString()) || _flex_H[_flex_H.Row,"SUNGIN_YN"].Equals("1"))
@@ -595,8 +595,8 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 				{
 					e.Cancel = true;
 
-					#region isCustomizeE2BPLUS
-					if (isCustomizeE2BPLUS)
+					#region isCustomizeSOLLERIX
+					if (isCustomizeSOLLERIX)
 					{
 						_flex_H.Select(_flex_H.Row, "PACKING_DC", true);
 					}
@@ -607,8 +607,8 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 					#endregion
 				}
 
-				#region isCustomizeE2BPLUS
-				if (isCustomizeE2BPLUS)
+				#region isCustomizeSOLLERIX
+				if (isCustomizeSOLLERIX)
 				{
 					oE2B_REMARK_DC.AControlReadOnly = false;
 				}

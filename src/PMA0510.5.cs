@@ -4,25 +4,15 @@ using System.Drawing;
 using C1.Win.C1FlexGrid;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.Base;
-using Selneza.Asp.Windows.Misc;
 using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.OneControls.OneGrids;
-using Selneza.Asp.Windows.OneControls.SQLManagers;
-using Selneza.Asp.Windows.OneControls.SQLManagers.MigrationResult;
 using Selneza.Asp.Windows.OneControls.FlexGrids.DataMap;
 using Selneza.Asp.Windows.OneControls.FlexGrids.Events;
 using System.Windows.Forms;
 using System.Diagnostics;
 using Selneza.Asp.Pages.Common;
-using Selneza.Asp.Pages.Common.ExcelTransProgress;
-using Selneza.Asp.Pages.Common.Purch_Buyer;
-using Selneza.Asp.Pages.Common.Item_Search;
-using Selneza.Asp.Pages.Common.AutoInsertID;
 using Selneza.Asp.Pages.Common.BPM;
-using Selneza.Asp.Pages.Common.ItemLocationButton;
-using Selneza.Asp.Pages.Common.ItemLocationButton.Data;
-using Selneza.Asp.Pages.Common.QuotationHelper;
 
 namespace Selneza.Asp.Pages.PurchaseMaterial
 {
@@ -867,7 +857,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                 {                   
                     // Delete goes ahead only for checked rows. Unchecked or half-checked rows
                     // return false without calling the procedure.
-                    if (e.CHECK_STATE == FlexGrids.CHECK_STATE.UNCHECK || e.CHECK_STATE == FlexGrids.CHECK_STATE.HALF)
+                    if (e.CHECK_STATE == Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE.UNCHECK || e.CHECK_STATE == Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE.HALF)
                     {
                         return false;
                     }

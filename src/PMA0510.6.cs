@@ -62,7 +62,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                         System.Windows.Forms.DialogResult  result = DialogResult.Cancel;
                         if(e.Source == CodeHelpEnum.Code)
                         {
-                            if (isCustomizeEvbevio)
+                            if (isCustomizeIno)
                             {
                                 oITEMCustom = new BPM_SITEM_HELP_CUSTOM(e.EditValue);
                                 result = oITEMCustom.CodeSearch();
@@ -76,7 +76,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                         }
                         else if (e.Source == CodeHelpEnum.Client)
                         {
-                            if(isCustomizeEvbevio)
+                            if(isCustomizeIno)
                             {
                                 // When the cell still holds its original value the dialog opens
                                 // with an empty search, so the full list is shown instead of a
@@ -99,7 +99,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                              
                             System.Data.DataRow[] drs = null;
 
-                            if (isCustomizeEvbevio)
+                            if (isCustomizeIno)
                             {
                                 // An OK result with no selected rows ends the handler without
                                 // mapping anything and without cancelling the edit.
@@ -116,7 +116,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                 }
                             }
 
-                            drs = isCustomizeEvbevio ? oITEMCustom.SelectedDataRows : oITEM.SelectedDataRows;
+                            drs = isCustomizeIno ? oITEMCustom.SelectedDataRows : oITEM.SelectedDataRows;
 
                             // iRow is still 0 here, so this condition is false whenever the grid
                             // has any fixed rows.
@@ -244,7 +244,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                         _flex_D[iRow, "SALE_UM"] = EmptyToZero(drTarget["PURCH_UM"]);                                       
                                     }
 
-                                    if(isCustomizeEvbevio)
+                                    if(isCustomizeIno)
                                     {
                                         _flex_D[iRow, "SALE_UM"] = EmptyToZero(drTarget["USER_DEF_DC4"]);
                                     }
@@ -292,7 +292,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                             {
                                 for (int i = _flex_D.Rows.Fixed; i < _flex_D.Rows.Count; i++)
                                 {
-                                    if(_flex_D.EqualCheckState(i))
+                                    if(_flex_D.EqualCheckState(i, CHECK_STATE.Checked))
                                     {
                                         setTrcdCheck = true;
                                     }
@@ -565,7 +565,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             // Returns false only when the user chose to save and the save failed, so the caller
             // can stop the switch. Declining to save, or having nothing to save, lets the switch
             // proceed.
-            if (IsSaveData(_flex_H.Row) != IsSaveType.NOT_SAVE)
+            if (IsSaveData(_flex_H.Row, false) != IsSaveType.NOT_SAVE)
             {
                 if (DialogResult.Yes == Selneza.Asp.Windows.Base.IGlobal.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(Selneza.Asp.Windows.Base.IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1081, "저장되지 않은 항목이 있습니다.\n\n저장하시겠습니까?")// 저장되지 않은 항목이 있습니다.
                                                            , MessageBoxButtons.YesNo, Selneza.Asp.Windows.Forms.Msg.IconType.Question))

@@ -138,7 +138,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                     rtnValue = IsSaveType.NOT_ACCEPT;
                                     break;
                                 }
-                                else if (isCustomizeZALTADEX || isCustomizeZALNOZA)
+                                else if (isCustomizeMXN || isCustomizeZALNOZA)
                                 {
                                     // This test reads the project control on the screen rather
                                     // than a value in the detail row.

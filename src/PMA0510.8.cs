@@ -4,11 +4,8 @@ using System.Windows.Forms;
 
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.Base;
-using Selneza.Asp.Windows.Util;
 using Selneza.Asp.Windows.BpControls;
-using Selneza.Asp.Windows.UITheme;
 using Selneza.Asp.Windows.Print;
-using Melralia.SELNEZA.ICube.Service.Message;
 using Selneza.Asp.Windows.OneControls;
 
 

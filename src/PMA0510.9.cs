@@ -5,7 +5,6 @@ namespace Selneza.Asp.Pages.PurchaseMaterial {
     using Selneza.Asp.Windows.Forms;
     using Selneza.Asp.Windows.OneControls.FlexGrids;
     using Selneza.Asp.Windows.OneControls.OneGrids;
-    using Selneza.BCL.Util.Common;
     using System;
     using System.Data;
 

@@ -2228,64 +2228,8 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 
         #endregion
 
-        private Selneza.Asp.Windows.OneControls.OneGrids.OneGrid oneGrid1;
-        private Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem1;
-        private Selneza.Asp.Windows.BpControls.L_Text_Button_Text oEMP_CD;
-        private Selneza.Asp.Windows.BpControls.L_Text_Button_Text oDEPT_CD;
-        private Selneza.Asp.Windows.BpControls.L_Text_Button_Text oDIV_CD;
-        private Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem2;
-        private Selneza.Asp.Windows.BpControls.L_Text_Button_Text oTRADE_GRP;
-        private Selneza.Asp.Windows.BpControls.L_Text_Button_Text oTR_CD;
-        private Selneza.Asp.Windows.BpControls.L_Date_Date oREQR_DT;
-        private Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem3;
-        private Selneza.Asp.Windows.BpControls.L_Combo oSUNGIN_YN;
-        private Selneza.Asp.Windows.BpControls.L_Combo oREQODR_FG;
-        private Selneza.Asp.Windows.BpControls.L_Text_Button_Text oREQEMP_CD;
-        private Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem4;
-        private Selneza.Asp.Windows.BpControls.L_Text oITEM_LIKE;
-        private Selneza.Asp.Windows.BpControls.L_Combo oITEM_FG;
-        private Selneza.Asp.Windows.BpControls.L_Text_Button_Text oITEMGRP_CD;
-        private Selneza.Asp.Windows.BpControls.L_Text_Button_Text oMGMT_CD;
-        private Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem9;
-        private Selneza.Asp.Windows.BpControls.L_Text oREQR_NB;
-        private Selneza.Asp.Windows.OneControls.OneGrids.OneGrid oneGrid2;
-        private Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem5;
-        private Selneza.Asp.Windows.BpControls.L_Text oD_REMARK_DC;
-        private Selneza.Asp.Windows.BpControls.L_Text_Button_Text oD_PJT_CD;
-        private Selneza.Asp.Windows.BpControls.L_Text_Button_Text oD_MGMT_CD;
-        private Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem8;
-        private Selneza.Asp.Windows.BpControls.L_Text_Text oD_ITEMSET_CD;
-        private Selneza.Asp.Windows.Base.TitleBar.ButtonVS btn_LPURREQ_RLSE_Form;
-        private Selneza.Asp.Windows.Base.TitleBar.ButtonVS btn_PMA0510_GET_LPUR_REQ_Form;
-        private Selneza.Asp.Windows.Base.TitleBar.ButtonVS btnFG;
-        private Selneza.Asp.Windows.OneControls.OneGrids.OneGrid oneGrid3;
-        private Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem6;
-        private Selneza.BCL.Windows.Controls.CheckBoxExt checkBoxJaego_1;
-        private Selneza.Asp.Windows.BpControls.L_CurrencyText oJaego_3;
-        private Selneza.Asp.Windows.BpControls.L_CurrencyText oJaego_2;
-        private Selneza.Asp.Windows.BpControls.L_CurrencyText oJaego_1;
-        private Selneza.Asp.Windows.BpControls.L_Base l_Base1;
-        private Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem7;
-        private Selneza.BCL.Windows.Controls.CheckBoxExt checkBoxJaego_2;
-        private Selneza.Asp.Windows.BpControls.L_CurrencyText oJaego_6;
-        private Selneza.Asp.Windows.BpControls.L_CurrencyText oJaego_5;
-        private Selneza.Asp.Windows.BpControls.L_CurrencyText oJaego_4;
-        private Selneza.Asp.Windows.BpControls.L_Base l_Base2;
-        private Selneza.Asp.Windows.Base.TitleBar.ButtonVS btn_JAEGO;
-        private Selneza.Asp.Windows.Base.TitleBar.ButtonVS _btnGroupware;
-        private Selneza.Asp.Windows.Base.TitleBar.ButtonVS btn_EST_38463;
-        private Selneza.Asp.Windows.Base.TitleBar.ButtonVS btn_BOM_MSM;
         private Selneza.Asp.Windows.Base.TitleBar.ButtonVS btnSWC1;
         private Selneza.Asp.Windows.Base.TitleBar.ButtonVS btnSWC2;
         private Selneza.Asp.Windows.Base.TitleBar.ButtonVS btnSWC3;
-        private SplitContainer splitContainer1;
-        private Selneza.Asp.Pages.Production.SplitContainerEx splitContainerE2B;
-        private Selneza.Asp.Windows.OneControls.FlexGrids.FlexGrid _flex_H;
-        private Selneza.Asp.Windows.OneControls.OneGrids.OneGrid oneGridE2B;
-        private Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem10;
-        private Selneza.Asp.Windows.BpControls.L_Base l_Base7;
-        private Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem11;
-        private Selneza.Asp.Windows.BpControls.L_Text oE2B_REMARK_DC;
-        private Selneza.Asp.Windows.OneControls.FlexGrids.FlexGrid _flex_D;
     }
 }

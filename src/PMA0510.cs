@@ -9,7 +9,6 @@ using Selneza.BCL.Windows.Controls;
 using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
-using Selneza.Asp.Windows.OneControls.FlexGrids.Enum;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Pages.Common.BPM;
 using C1.Win.C1FlexGrid;
@@ -360,7 +359,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             bpGroupware.SetFlexGrid(_flex_H, "REQR_NB");
 
             // OneGrid와 FlexGrid의 연결...
-            oneGrid1.SetRelationGrid(OneGrids.RelationOption.RelationChange, _flex_H, _flex_D, oneGrid2, this.oneGridE2B);
+            oneGrid1.SetRelationGrid(Selneza.Asp.Windows.OneControls.OneGrids.RelationOption.RelationChange, _flex_H, _flex_D, oneGrid2, this.oneGridE2B);
             // These handlers are attached only after the relation between the one-grids and flex
             // grids has been set up.
             oneGrid1.BeforeItemFocusChange += new Selneza.Asp.Windows.OneControls.OneGrids.Events.ItemFocusEventHandler(oneGrid1_BeforeItemFocusChange);
@@ -560,7 +559,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             // TELRELOR flag.
             if (!isCustomizeTELRELOR)
             {
-                btnTELRELOR1.Visible = btnTELRELOR2.Visible = btnTELRELOR3.Visible = false;
+                btnSWC1.Visible = btnSWC2.Visible = btnSWC3.Visible = false;
 
             }
 

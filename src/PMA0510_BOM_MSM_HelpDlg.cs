@@ -10,7 +10,6 @@ using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
-using Melralia.SELNEZA.ICube.Service.Message;
 
 using Selneza.Asp.Pages.Common.Validator;
 using Selneza.Asp.Windows.OneControls.OneGrids.Events;

@@ -7,7 +7,6 @@ using Selneza.BCL.Windows.Controls;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Pages.Common;
-using Selneza.Asp.Windows.Base.IGlobal;
 
 namespace Selneza.Asp.Pages.PurchaseMaterial
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Selneza.Asp.Windows.Forms;
 using Selneza.BCL.Windows.Controls;
 using Selneza.Asp.Windows.BpControls;
-using Selneza.Asp.Windows.Base.IGlobal;
 
 namespace Selneza.Asp.Pages.PurchaseMaterial
 {

@@ -10,7 +10,6 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 		/// <summary>
 		/// 필수 디자이너 변수입니다.
 		/// </summary>
-		private System.ComponentModel.Container components = null;
 
 		/// <summary>
 		/// 디자이너 지원에 필요한 메서드입니다. 

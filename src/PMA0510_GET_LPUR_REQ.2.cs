@@ -10,9 +10,6 @@ using Selneza.Asp.Windows.OneControls.OneGrids.Events;
 
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
-using Selneza.Asp.Pages.Common.BPM.UserInterfaces;
-using Selneza.Asp.Pages.Common.BPM.PageTable;
-using Selneza.Asp.Pages.Common.Grid;
 
 namespace Selneza.Asp.Pages.PurchaseMaterial
 {

@@ -8,7 +8,6 @@ using Selneza.Asp.Windows.Forms;
 
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
-using Selneza.BCL.Util.Common;
 
 namespace  Selneza.Asp.Pages.PurchaseMaterial
 {

@@ -4,31 +4,17 @@
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
 using Selneza.Asp.Pages.Common.ExcelPrint;
-using Selneza.Asp.Pages.Common.ExcelPrint4;
-using Selneza.Asp.Pages.Common.Login;
-using Selneza.Asp.Pages.Common.Pageview;
 using Selneza.Asp.Windows.Base;
-using Selneza.Asp.Windows.Base.Constants;
-using Selneza.Asp.Windows.Base.DataAccess;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.Forms;
-using Selneza.Asp.Windows.Util;
 using Selneza.Asp.Windows.Print;
-using Selneza.Asp.Windows.Print.Helpers;
-using Selneza.Data;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
-using Selneza.Asp.Windows.OneControls.MG;
-using Selneza.Asp.Windows.OneControls.MG.Linkers;
-using Selneza.Asp.Windows.OneControls.MG.ToolBars;
-using Selneza.Asp.Windows.OneControls.Cells;
 using Selneza.Asp.Windows.OneControls.Context;
-using Selneza.Asp.Windows.UtilControls;
 using Selneza.BCL.Windows.Controls;
 using C1.Win.C1FlexGrid;
 using System;
 using System.Windows.Forms;
-using Selneza.Asp.Pages.Common.Util;
 namespace Selneza.Asp.Pages.PurchaseMaterial
 {
     /// <summary>
@@ -173,7 +159,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             {
                 // The extra binding is made only for SOLLERIX, which also owns the remark text box
                 // handled below.
-                _flex_H.SetBinding(this.oneGridWELTEVO);
+                _flex_H.SetBinding(this.oneGridE2B);
             }
 
             // Columns are styled and the grid is finalised before any customer-specific column is
@@ -229,7 +215,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             _flex_H.CellSkip += new Selneza.Asp.Windows.OneControls.FlexGrids.Events.CellSkipEventHandler(_flex_H_CellSkip);
             _flex_H.OwnerDrawCell += new OwnerDrawCellEventHandler(_flex_H_OwnerDrawCell);
             _flex_H.StartEdit += new RowColEventHandler(_flex_StartEdit);
-            ((Control)oWELTEVO_REMARK_DC).Validated += new System.EventHandler(oWELTEVO_REMARK_DC_Validated);
+            ((Control)oE2B_REMARK_DC).Validated += new System.EventHandler(oE2B_REMARK_DC_Validated);
             _flex_H.CustomDropDown += new Selneza.Asp.Windows.OneControls.FlexGrids.DataMap.CustomDropDownEventHandler(_flexH_CustomDropDown);
             _flex_H.ContextMenuCustomAdd += new Selneza.Asp.Windows.OneControls.Context.GridContextEventHandler(_flex_ContextMenuCustomAdd);
 
@@ -242,7 +228,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
         }
 
         // Textbox
-        private void oWELTEVO_REMARK_DC_Validated(object sender, EventArgs e)
+        private void oE2B_REMARK_DC_Validated(object sender, EventArgs e)
         {
             try
             {
@@ -252,7 +238,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                 {
                     // The value goes to whichever header row is current when the text box loses
                     // validation.
-                    _flex_H[_flex_H.Row, "REMARK_DC"] = oWELTEVO_REMARK_DC.AControlText;
+                    _flex_H[_flex_H.Row, "REMARK_DC"] = oE2B_REMARK_DC.AControlText;
                 }
             }
             catch (Exception ex)

@@ -49,6 +49,8 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
         public FlexGrid()
         {
             EnabledCheckClick = EnabledHeaderCheck = IsRaiseDBHandlerEvent = true;
+            // Before any data is bound, rows carry the company column that every record of the application has.
+            table.Columns.Add("CO_CD");
             Attach(table);
         }
 

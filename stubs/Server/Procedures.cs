@@ -21,8 +21,8 @@ namespace Stubs.Server
             { "USP_PMA0510_BULK_INSERT_UPDATE", BulkInsertUpdate },
             { "USP_PMA0510_BY_PO_SELECT", PoSelect },
             { "USP_PMA0510_BY_SUNGIN_SELECT", SunginSelect },
-            { "USP_PMA0510_BY_RLSE_FG_SELECT_COMBO", a => RlseFgList(a, true) },
-            { "USP_PMA0510_BY_RLSE_FG_SELECT_FLEX", a => RlseFgList(a, false) },
+            { "USP_PMA0510_BY_RLSE_FG_SELECT_COMBO", RlseFgList },
+            { "USP_PMA0510_BY_RLSE_FG_SELECT_FLEX", RlseFgList },
             { "USP_PMA0510_BY_RLSE_FG_SELECT", RlseFgSelect },
             { "USP_PMA0510_BY_RLSE_FG_UPDATE", RlseFgUpdate },
             { "USP_PMA0510_SELECT_SITEM", SelectSitem },
@@ -296,11 +296,10 @@ namespace Stubs.Server
         }
 
         // the search combo starts with an "all" row (index 0 = no filter)
-        private static DataTable RlseFgList(object[] a, bool withAll)
+        private static DataTable RlseFgList(object[] a)
         {
             bool kor = P(a, 0) == "" || P(a, 0) == "KOR";
             DataTable t = New("REQODR_FG_CODE", "FLAG_CD FLAG_NM");
-            if (withAll) t.Rows.Add("", kor ? "전체" : "All");
             foreach (DataRow r in Rows("REQODR_FG_CODE", P(a, 1)).OrderBy(x => S(x["REQODR_FG"])))
                 t.Rows.Add(r["REQODR_FG"], r[kor ? "REQODR_NM" : "REQODR_NMK"]);
             return t;

@@ -1,0 +1,126 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Selneza.Asp.Pages.PurchaseMaterial;
+using Selneza.Asp.Windows.Base;
+using Selneza.Asp.Windows.Forms;
+using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Stubs.Server;
+
+namespace Tests
+{
+    // Opens the page as the program does (sign-in, main window) and acts on it as a user would.
+    static class PageHost
+    {
+        const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        public static MainFrame Open(string customer = null, Action beforeOpen = null)
+        {
+            IGlobal.SignIn("1000", "E001");
+            if (customer != null)
+                Database.SetCfg("SDB", "CUST_CD", "", customer);
+            if (beforeOpen != null)
+                beforeOpen();
+            IGlobal.IMFrame.Messages.Clear();
+            MainFrame frame = new MainFrame();
+            frame.OpenPage(new PMA0510());
+            frame.Show();
+            Application.DoEvents();
+            return frame;
+        }
+
+        public static T Get<T>(object target, string field)
+        {
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, All);
+                if (f != null)
+                    return (T)f.GetValue(target);
+            }
+            throw new MissingFieldException(target.GetType().Name, field);
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethods(All).FirstOrDefault(x => x.Name == method && x.GetParameters().Length == args.Length
+                    && x.GetParameters().Select((p, i) => args[i] == null || p.ParameterType.IsInstanceOfType(args[i])).All(ok => ok));
+                if (m != null)
+                    return m.Invoke(target, args);
+            }
+            throw new MissingMethodException(target.GetType().Name, method);
+        }
+
+        public static FlexGrid Grid(MainFrame frame, string name)
+        {
+            return Get<FlexGrid>(frame.Page, name);
+        }
+
+        public static void Toolbar(MainFrame frame, string name)
+        {
+            frame.ToolBar.Items[name].PerformClick();
+            Application.DoEvents();
+        }
+
+        public static void Custom(MainFrame frame, string button)
+        {
+            Call(Get<Control>(frame.Page, button), "OnClick", EventArgs.Empty);
+            Application.DoEvents();
+        }
+
+        public static void Key(Control control, Keys key)
+        {
+            Call(control, "OnKeyDown", new KeyEventArgs(key));
+            Application.DoEvents();
+        }
+
+        // Types a value into a cell through the grid's editor (StartEdit, ValidateEdit, AfterEdit).
+        public static void Edit(FlexGrid grid, int row, string col, string text)
+        {
+            grid.Select(row, col);
+            Application.DoEvents();
+            Assert(grid.StartEditing(row, grid.Cols[col].Index), "the cell " + col + " opened no editor");
+            grid.Editor.Text = text;
+            grid.FinishEditing();
+            Application.DoEvents();
+        }
+
+        public static void Answer(params DialogResult[] answers)
+        {
+            foreach (DialogResult a in answers)
+                IGlobal.IMFrame.QueueAnswer(a);
+        }
+
+        // Acts on the next modal form that opens (as a user answering a dialog), from a timer started before the call.
+        public static void WhenDialog<T>(Action<T> act) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            DateTime end = DateTime.Now.AddSeconds(20);
+            timer.Tick += delegate
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null && DateTime.Now < end)
+                    return;
+                timer.Stop();
+                timer.Dispose();
+                if (form != null)
+                    act(form);
+            };
+            timer.Start();
+        }
+
+        public static void ClickButton(Control root, string name)
+        {
+            Control button = root.Controls.Find(name, true).First();
+            Call(button, "OnClick", EventArgs.Empty);
+        }
+
+        static void Assert(bool ok, string message)
+        {
+            if (!ok)
+                throw new InvalidOperationException(message);
+        }
+    }
+}
