@@ -85,5 +85,159 @@ namespace Tests
                 Assert.Equal(1100m, Convert.ToDecimal(d[d.Rows.Fixed, "REQH_AM"]));
             }
         }
+
+        static string[] Numbers(FlexGrid h)
+        {
+            return Enumerable.Range(h.Rows.Fixed, h.RowCount).Select(r => h[r, "REQR_NB"].ToString()).ToArray();
+        }
+
+        static DataRow[] Lines(string nb)
+        {
+            return Database.Table("LPURREQ_RLSE_D").Rows.Cast<DataRow>().Where(x => x["REQR_NB"].ToString() == nb).OrderBy(x => x["REQR_SQ"].ToString()).ToArray();
+        }
+
+        [Fact]
+        public void SearchNeedsSitePeopleAndPeriodAndNarrowsByThePanelFilters()
+        {
+            using (MainFrame frame = PageHost.Open())
+            {
+                FlexGrid h = PageHost.Grid(frame, "_flex_H");
+                L_Text_Button_Text vendor = PageHost.Get<L_Text_Button_Text>(frame.Page, "oTR_CD");
+                vendor.AControl.Text = "T002";
+                PageHost.Toolbar(frame, "Search");
+                Assert.Equal(new[] { "PA2612050001", "" }, Numbers(h));
+
+                vendor.AControl.Text = "";
+                PageHost.Get<L_Combo>(frame.Page, "oITEM_FG").SelectedIndex = 1;
+                PageHost.Get<L_Text>(frame.Page, "oITEM_LIKE").AControl.Text = "볼트";
+                PageHost.Get<L_Combo>(frame.Page, "oSUNGIN_YN").SelectedIndex = 2;
+                PageHost.Toolbar(frame, "Search");
+                Assert.Equal(new[] { "PA2612020001", "" }, Numbers(h));
+                Assert.Empty(IGlobal.IMFrame.Messages);
+
+                PageHost.Get<L_Text_Button_Text>(frame.Page, "oEMP_CD").AControl.Text = "";
+                PageHost.Answer(DialogResult.OK);
+                PageHost.Toolbar(frame, "Search");
+                Assert.Contains("필수입력", Assert.Single(IGlobal.IMFrame.Messages));
+                Assert.Equal(new[] { "PA2612020001", "" }, Numbers(h));
+            }
+        }
+
+        // J22: the page's own save (Bulk_DBHandler) when the user leaves an edited header row.
+        [Fact]
+        public void LeavingAnEditedHeaderSavesItWithItsLinesAndAnIncompleteLineKeepsTheUserThere()
+        {
+            using (MainFrame frame = PageHost.Open())
+            {
+                PageHost.Toolbar(frame, "Search");
+                FlexGrid h = PageHost.Grid(frame, "_flex_H"), d = PageHost.Grid(frame, "_flex_D");
+                int r = h.Rows.Fixed + 1, l = d.Rows.Fixed;
+                h.Select(r, "REQR_DT");
+                Application.DoEvents();
+                PageHost.Edit(h, r, "REMARK_DC", "모터 3대");
+                PageHost.Edit(d, l, "PREQ_QT", "3");
+                PageHost.Edit(d, l + 1, "ITEM_CD", "I001");
+                PageHost.Edit(d, l + 1, "PREQ_QT", "4");
+                PageHost.Edit(d, l + 1, "DUE_DT", "20261220");
+
+                PageHost.Answer(DialogResult.OK);
+                h.Select(h.Rows.Fixed, "REQR_DT");
+                Assert.Equal(r, h.Row);
+                Assert.Contains("입고예정일", Assert.Single(IGlobal.IMFrame.Messages));
+                Assert.Equal(1, Lines("PA2612050001").Length);
+
+                IGlobal.IMFrame.Messages.Clear();
+                PageHost.Edit(d, l + 1, "SHIPREQ_DT", "20261218");
+                h.Select(h.Rows.Fixed, "REQR_DT");
+                Application.DoEvents();
+                Assert.Equal(h.Rows.Fixed, h.Row);
+                Assert.Empty(IGlobal.IMFrame.Messages);
+                DataRow head = Database.Table("LPURREQ_RLSE").Rows.Cast<DataRow>().Single(x => x["REQR_NB"].ToString() == "PA2612050001");
+                Assert.Equal("모터 3대", head["REMARK_DC"]);
+                DataRow[] lines = Lines("PA2612050001");
+                Assert.Equal(new[] { "I005", "I001" }, lines.Select(x => x["ITEM_CD"].ToString()));
+                Assert.Equal(396000m, Convert.ToDecimal(lines[0]["REQH_AM"]));
+                Assert.Equal(95m, Convert.ToDecimal(lines[1]["REQ_UM"]));
+                Assert.Equal("20261218", lines[1]["SHIPREQ_DT"]);
+            }
+        }
+
+        [Fact]
+        public void SearchingAgainAsksToSaveUnsavedChanges()
+        {
+            using (MainFrame frame = PageHost.Open())
+            {
+                PageHost.Toolbar(frame, "Search");
+                FlexGrid h = PageHost.Grid(frame, "_flex_H");
+                int r = h.Rows.Fixed + 1;
+                h.Select(r, "REQR_DT");
+                PageHost.Edit(h, r, "REMARK_DC", "버림");
+                PageHost.Answer(DialogResult.No);
+                PageHost.Toolbar(frame, "Search");
+                Assert.Equal("모터 교체", h[r, "REMARK_DC"]);
+
+                h.Select(r, "REQR_DT");
+                PageHost.Edit(h, r, "REMARK_DC", "저장");
+                PageHost.Answer(DialogResult.Yes);
+                PageHost.Toolbar(frame, "Search");
+                Assert.Equal(2, IGlobal.IMFrame.Messages.Count);
+                Assert.Equal("저장", h[r, "REMARK_DC"]);
+                Assert.Equal(CHECK_STATE.Normal, h.GetCheckState(r));
+            }
+        }
+
+        // J3: checked rows go after the confirmation; the server deletes them on save.
+        [Fact]
+        public void CheckedHeadersAndLinesAreDeletedAfterTheConfirmationAndOnSave()
+        {
+            using (MainFrame frame = PageHost.Open())
+            {
+                PageHost.Toolbar(frame, "Search");
+                FlexGrid h = PageHost.Grid(frame, "_flex_H"), d = PageHost.Grid(frame, "_flex_D");
+                h.Select(h.Rows.Fixed + 1, "REQR_DT");
+                Application.DoEvents();
+                d.StartEditing(d.Rows.Fixed, d.Cols["S"].Index);
+                PageHost.Answer(DialogResult.Yes);
+                PageHost.Toolbar(frame, "Delete");
+                Assert.Equal("", d[d.Rows.Fixed, "ITEM_CD"].ToString());
+                PageHost.Toolbar(frame, "Save");
+                Assert.Empty(Lines("PA2612050001"));
+
+                h.StartEditing(h.Rows.Fixed + 1, h.Cols["S"].Index);
+                PageHost.Answer(DialogResult.Yes);
+                PageHost.Toolbar(frame, "Delete");
+                Assert.Equal(new[] { "PA2612020001", "" }, Numbers(h));
+                PageHost.Toolbar(frame, "Save");
+                Assert.Equal(2, IGlobal.IMFrame.Messages.Count);
+                Assert.DoesNotContain(Database.Table("LPURREQ_RLSE").Rows.Cast<DataRow>(), x => x["REQR_NB"].ToString() == "PA2612050001");
+            }
+        }
+
+        [Fact]
+        public void DeleteRefusesApprovedRequisitionsAndThoseAPurchaseOrderUses()
+        {
+            using (MainFrame frame = PageHost.Open())
+            {
+                PageHost.Toolbar(frame, "Search");
+                FlexGrid h = PageHost.Grid(frame, "_flex_H");
+                h.StartEditing(h.Rows.Fixed, h.Cols["S"].Index);
+                PageHost.Answer(DialogResult.OK);
+                PageHost.Toolbar(frame, "Delete");
+                Assert.Contains("승인", Assert.Single(IGlobal.IMFrame.Messages));
+
+                h.StartEditing(h.Rows.Fixed, h.Cols["S"].Index);
+                h.StartEditing(h.Rows.Fixed + 1, h.Cols["S"].Index);
+                DataTable po = Database.Table("LPO_D");
+                DataRow order = po.NewRow();
+                order.ItemArray = po.Rows[0].ItemArray;
+                order["REQR_NB"] = "PA2612050001";
+                order["PO_SQ"] = "2";
+                po.Rows.Add(order);
+                PageHost.Answer(DialogResult.Yes, DialogResult.OK);
+                PageHost.Toolbar(frame, "Delete");
+                Assert.Contains("발주적용", IGlobal.IMFrame.Messages.Last());
+                Assert.Equal(new[] { "PA2612020001", "PA2612050001", "" }, Numbers(h));
+            }
+        }
     }
 }
