@@ -88,6 +88,8 @@ namespace Tests
             else
                 grid.Editor.Text = text;
             grid.FinishEditing();
+            if (grid.Editor != null)
+                grid.FinishEditing(true);   // a refused value: the user gives up on it (Escape)
             Application.DoEvents();
         }
 

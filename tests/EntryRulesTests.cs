@@ -1,0 +1,293 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Selneza.Asp.Pages.Common.BPM;
+using Selneza.Asp.Windows.Base;
+using Selneza.Asp.Windows.BpControls;
+using Selneza.Asp.Windows.Forms;
+using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.Asp.Windows.OneControls.OneGrids;
+using Stubs.Server;
+using Xunit;
+
+namespace Tests
+{
+    // Entry of headers and lines: code helps, price types and prices, the line and header rules, the line form, keys.
+    public class EntryRulesTests
+    {
+        static readonly string Today = DateTime.Today.ToString("yyyyMMdd");
+
+        // A header on the search's blank row, as a user types it; returns its row.
+        static int EnterHeader(MainFrame frame, string vendor)
+        {
+            PageHost.Toolbar(frame, "Search");
+            FlexGrid h = PageHost.Grid(frame, "_flex_H");
+            int r = h.Rows.Count - 1;
+            h.Select(r, "REQR_DT");
+            PageHost.Key(h, Keys.Enter);
+            PageHost.Edit(h, r, "REQODR_FG", "1");
+            if (vendor != null)
+                PageHost.Edit(h, r, "ATTR_NM", vendor);
+            PageHost.Edit(h, r, "VAT_FG", "0");
+            PageHost.Edit(h, r, "REQEMP_NM", "E001");
+            PageHost.Edit(h, r, "SUNGIN_YN", "0");
+            return r;
+        }
+
+        static void Pick(Form dialog, string filter, string okButton)
+        {
+            dialog.Controls.OfType<TextBox>().First().Text = filter;
+            PageHost.ClickButton(dialog, okButton);
+        }
+
+        static void AddPrice(string item, string vendor, string umFg, decimal price)
+        {
+            DataTable t = Database.Table("MA_PRICE");
+            DataRow p = t.NewRow();
+            p.ItemArray = t.Rows[0].ItemArray;
+            p["ITEM_CD"] = item;
+            p["TR_CD"] = vendor;
+            p["UM_FG"] = umFg;
+            p["UM_PRICE"] = price;
+            t.Rows.Add(p);
+        }
+
+        [Fact]
+        public void VendorAndItemHelpButtonsFillTheHeaderAndOneLinePerPickedItemAtTheVendorsPrice()
+        {
+            using (MainFrame frame = PageHost.Open())
+            {
+                FlexGrid h = PageHost.Grid(frame, "_flex_H"), d = PageHost.Grid(frame, "_flex_D");
+                int r = EnterHeader(frame, null);
+                h.Select(r, "ATTR_NM");
+                PageHost.WhenDialog<CustomHelpDialog>(f => Pick(f, "T001", "btnOK"));
+                PageHost.Key(h, Keys.F3);
+                Assert.Equal("T001", h[r, "TR_CD"]);
+                Assert.Equal("한빛상사", h[r, "ATTR_NM"]);
+
+                d.Focus();
+                PageHost.Key(d, Keys.Down);
+                d.Select(d.Rows.Fixed, "ITEM_CD");
+                PageHost.WhenDialog<BPM_SITEM_HELP>(f =>
+                {
+                    DataGridView list = (DataGridView)f.Controls.Find("grid", true)[0];
+                    foreach (DataRow item in ((DataView)list.DataSource).Table.Rows)
+                        item["S"] = item["ITEM_CD"].ToString() == "I001" || item["ITEM_CD"].ToString() == "I002";
+                    PageHost.ClickButton(f, "OK");
+                });
+                PageHost.Key(d, Keys.F3);
+                int l = d.Rows.Fixed;
+                Assert.Equal(new[] { "I001", "I002" }, new[] { d[l, "ITEM_CD"], d[l + 1, "ITEM_CD"] });
+                Assert.Equal("01", d[l + 1, "UM_FG"]);
+                Assert.Equal(new[] { 100m, 50m }, new[] { d[l, "REQ_UM"], d[l + 1, "REQ_UM"] }.Select(Convert.ToDecimal));
+
+                PageHost.Key(d, Keys.Down);
+                PageHost.Answer(DialogResult.OK);
+                PageHost.Edit(d, l + 2, "ITEM_CD", "ZZZ");
+                Assert.Contains("존재하지", Assert.Single(IGlobal.IMFrame.Messages));
+                Assert.Equal("", d[l + 2, "ITEM_CD"].ToString());
+            }
+        }
+
+        // J26 under price policy 3 (price types shown): a typed price type takes its price from the server.
+        [Fact]
+        public void APriceTypeTypedOnALineTakesThatTypesPrice()
+        {
+            using (MainFrame frame = PageHost.Open(null, () => Database.SetCfg("SL", "P1", "", "3")))
+            {
+                AddPrice("I001", "T001", "02", 92m);
+                FlexGrid d = PageHost.Grid(frame, "_flex_D");
+                EnterHeader(frame, "T001");
+                d.Focus();
+                PageHost.Key(d, Keys.Down);
+                int l = d.Rows.Fixed;
+                PageHost.Edit(d, l, "ITEM_CD", "I001");
+                PageHost.Edit(d, l, "PREQ_QT", "10");
+                Assert.Equal(1100m, Convert.ToDecimal(d[l, "REQH_AM"]));
+                PageHost.Edit(d, l, "UM_NM", "02");
+                Assert.Equal("02", d[l, "UM_FG"]);
+                Assert.Equal(92m, Convert.ToDecimal(d[l, "REQ_UM"]));
+                Assert.Equal(1012m, Convert.ToDecimal(d[l, "REQH_AM"]));
+            }
+        }
+
+        // J27 under price policy 5: prices come from earlier requisitions of the vendor and item.
+        [Fact]
+        public void UnderPolicyFiveTheLineTakesTheEarlierPriceAndItsHelpOffersEachEarlierOne()
+        {
+            using (MainFrame frame = PageHost.Open(null, () => Database.SetCfg("SL", "P1", "", "5")))
+            {
+                DataTable lines = Database.Table("LPURREQ_RLSE_D");
+                DataRow earlier = lines.Rows.Cast<DataRow>().First(x => x["ITEM_CD"].ToString() == "I001");
+                earlier["REQ_UM"] = 97m;
+                FlexGrid d = PageHost.Grid(frame, "_flex_D");
+                EnterHeader(frame, "T001");
+                d.Focus();
+                PageHost.Key(d, Keys.Down);
+                int l = d.Rows.Fixed;
+                PageHost.Edit(d, l, "ITEM_CD", "I001");
+                Assert.Equal(97m, Convert.ToDecimal(d[l, "REQ_UM"]));
+
+                DataRow second = lines.NewRow();
+                second.ItemArray = earlier.ItemArray;
+                second["REQR_SQ"] = "3";
+                second["REQ_UM"] = 98m;
+                lines.Rows.Add(second);
+                PageHost.Edit(d, l, "PREQ_QT", "10");
+                d.Select(l, "REQ_UM");
+                PageHost.WhenDialog<CustomHelpDialog>(f => Pick(f, "98", "btnOK"));
+                PageHost.Key(d, Keys.F3);
+                Assert.Equal(98m, Convert.ToDecimal(d[l, "REQ_UM"]));
+                Assert.Equal(1078m, Convert.ToDecimal(d[l, "REQH_AM"]));
+            }
+        }
+
+        // J29 on the unapproved seed requisition (I005, 2 x 120000, VAT type 0).
+        [Fact]
+        public void LineRulesKeepQuantitiesAndDatesInOrderAndAmountsFollowTheHeadersVatType()
+        {
+            using (MainFrame frame = PageHost.Open())
+            {
+                PageHost.Toolbar(frame, "Search");
+                FlexGrid h = PageHost.Grid(frame, "_flex_H"), d = PageHost.Grid(frame, "_flex_D");
+                int r = h.Rows.Fixed + 1, l = d.Rows.Fixed;
+                h.Select(r, "REQR_DT");
+                Application.DoEvents();
+                PageHost.Answer(DialogResult.OK, DialogResult.OK);
+                PageHost.Edit(d, l, "SUNGIN_QT", "5");
+                Assert.Equal(2m, Convert.ToDecimal(d[l, "SUNGIN_QT"]));
+                PageHost.Edit(d, l, "SHIPREQ_DT", "20261221");
+                Assert.Equal("20261219", d[l, "SHIPREQ_DT"]);
+                Assert.Equal(2, IGlobal.IMFrame.Messages.Count);
+
+                PageHost.Edit(d, l, "DUE_DT", "20261201");
+                Assert.Equal("20261220", d[l, "DUE_DT"]);
+                PageHost.Edit(d, l + 1, "ITEM_CD", "I002");
+                PageHost.Edit(d, l, "DUE_DT", "20261210");
+                Assert.Equal("20261210", d[l, "SHIPREQ_DT"]);
+                Assert.Equal("20261210", d[l + 1, "DUE_DT"]);
+
+                PageHost.Edit(h, r, "VAT_FG", "2");
+                Assert.Equal(218182m, Convert.ToDecimal(d[l, "REQG_AM"]));
+                Assert.Equal(21818m, Convert.ToDecimal(d[l, "REQV_AM"]));
+                Assert.Equal("240,000", d.GetFooterText(0, "REQH_AM"));
+            }
+        }
+
+        // J45 + J20: the division picked by its help sets the control date that the header date must not precede.
+        [Fact]
+        public void ADivisionPickedByItsHelpSetsTheControlDateOfTheHeaderDate()
+        {
+            using (MainFrame frame = PageHost.Open(null, () => Database.SetCfg("CTRL_DT", "D20", "CP", "20261210")))
+            {
+                L_Text_Button_Text div = PageHost.Get<L_Text_Button_Text>(frame.Page, "oDIV_CD");
+                PageHost.WhenDialog<CustomHelpDialog>(f => Pick(f, "D20", "btnOK"));
+                PageHost.Call(PageHost.Get<Control>(div, "helpButton"), "OnClick", EventArgs.Empty);
+                Assert.Equal("D20", div.AControlText);
+
+                FlexGrid h = PageHost.Grid(frame, "_flex_H");
+                h.Focus();
+                PageHost.Key(h, Keys.Down);
+                int r = h.Rows.Fixed;
+                PageHost.Answer(DialogResult.OK);
+                PageHost.Edit(h, r, "REQR_DT", "20261209");
+                Assert.Contains("2026/12/10", Assert.Single(IGlobal.IMFrame.Messages));
+                Assert.Equal("", h[r, "REQR_DT"].ToString());
+                PageHost.Edit(h, r, "REQR_DT", "20261210");
+                Assert.Equal("KRW", h[r, "EXCH_CD"]);
+            }
+        }
+
+        // J20: approval date not before the requisition date; approved requisitions are locked.
+        [Fact]
+        public void ApprovedRequisitionsAreLockedAndAnApprovalDateCannotPrecedeTheRequisitionDate()
+        {
+            using (MainFrame frame = PageHost.Open())
+            {
+                PageHost.Toolbar(frame, "Search");
+                FlexGrid h = PageHost.Grid(frame, "_flex_H"), d = PageHost.Grid(frame, "_flex_D");
+                int r = h.Rows.Fixed;
+                h.Select(r, "REQR_DT");
+                Application.DoEvents();
+                Assert.False(h.StartEditing(r, h.Cols["REMARK_DC"].Index));
+                Assert.Equal(2, d.RowCount);
+
+                h.Select(r + 1, "REQR_DT");
+                PageHost.Edit(h, r + 1, "SUNGIN_YN", "1");
+                PageHost.Edit(h, r + 1, "SUNGIN_DT", "20261204");
+                Assert.Equal("", h[r + 1, "SUNGIN_DT"].ToString());
+                PageHost.Edit(h, r + 1, "SUNGIN_DT", "20261206");
+                Assert.Equal("E001", h[r + 1, "SEMP_CD"]);
+                Assert.Empty(IGlobal.IMFrame.Messages);
+            }
+        }
+
+        // J30: the line form shows the current line and writes back into it.
+        [Fact]
+        public void TheLineFormShowsTheCurrentLineAndWritesIntoIt()
+        {
+            using (MainFrame frame = PageHost.Open())
+            {
+                PageHost.Toolbar(frame, "Search");
+                FlexGrid h = PageHost.Grid(frame, "_flex_H"), d = PageHost.Grid(frame, "_flex_D");
+                h.Select(h.Rows.Fixed + 1, "REQR_DT");
+                Application.DoEvents();
+                L_Text_Button_Text mgmt = PageHost.Get<L_Text_Button_Text>(frame.Page, "oD_MGMT_CD");
+                OneGrid form = PageHost.Get<OneGrid>(frame.Page, "oneGrid2");
+                int l = d.Rows.Fixed;
+                d.Select(l, "ITEM_CD");
+                Assert.Equal("200", mgmt.AControlText);
+                Assert.True(form.Enabled);
+
+                PageHost.WhenDialog<CustomHelpDialog>(f => Pick(f, "100", "btnOK"));
+                PageHost.Call(PageHost.Get<Control>(mgmt, "helpButton"), "OnClick", EventArgs.Empty);
+                Assert.Equal("100", d[l, "MGMT_CD"]);
+                Assert.Equal(CHECK_STATE.Modified, d.GetCheckState(l));
+
+                d.Select(l + 1, "ITEM_CD");
+                Assert.Equal("", mgmt.AControlText);
+                Assert.False(form.Enabled);
+            }
+        }
+
+        // J39: Tab on the search panel's last field runs the search.
+        [Fact]
+        public void TabOnTheLastSearchFieldRunsTheSearch()
+        {
+            using (MainFrame frame = PageHost.Open())
+            {
+                OneGrid panel = PageHost.Get<OneGrid>(frame.Page, "oneGrid1");
+                Control last = panel.GetEnabledLastControl();
+                ((L_Base)last).Focus();
+                Application.DoEvents();
+                PageHost.Call(panel, "ProcessDialogKey", Keys.Tab);
+                Assert.Equal(3, PageHost.Grid(frame, "_flex_H").RowCount);
+            }
+        }
+
+        // J19/J24: Enter on the last cell of a header opens its lines; on the last cell of the last line it adds a line.
+        [Fact]
+        public void EnterOnTheLastCellAddsAHeaderOpensItsLinesAndAddsALine()
+        {
+            using (MainFrame frame = PageHost.Open())
+            {
+                PageHost.Toolbar(frame, "Search");
+                FlexGrid h = PageHost.Grid(frame, "_flex_H"), d = PageHost.Grid(frame, "_flex_D");
+                h.Select(h.Rows.Count - 1, "REMARK_DC");
+                PageHost.Key(h, Keys.Enter);
+                Assert.Equal(4, h.RowCount);
+                Assert.Equal("1000", h[h.Rows.Count - 1, "CO_CD"]);
+                Assert.Equal(d.Rows.Fixed, d.Row);
+
+                int l = d.Rows.Count - 1, lines = d.RowCount;
+                PageHost.Edit(d, l, "ITEM_CD", "I002");
+                d.Select(l, "REQH_AM");
+                PageHost.Key(d, Keys.Enter);
+                Assert.Equal(lines + 1, d.RowCount);
+                Assert.Equal("", d[d.Rows.Count - 1, "ITEM_CD"].ToString());
+                Assert.Empty(IGlobal.IMFrame.Messages);
+            }
+        }
+    }
+}
