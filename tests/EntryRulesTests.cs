@@ -289,5 +289,21 @@ namespace Tests
                 Assert.Empty(IGlobal.IMFrame.Messages);
             }
         }
+
+        // J19/J20: a user who may not approve gets "not approved" as the default and cannot change it.
+        [Fact]
+        public void ForAUserWhoMayNotApproveANewHeaderDefaultsToNotApproved()
+        {
+            using (MainFrame frame = PageHost.Open(null, () => IGlobal.SignIn("1000", "E002")))
+            {
+                PageHost.Toolbar(frame, "Search");
+                FlexGrid h = PageHost.Grid(frame, "_flex_H");
+                int r = h.Rows.Count - 1;
+                h.Select(r, "REQR_DT");
+                PageHost.Key(h, Keys.Enter);
+                Assert.Equal(new[] { Today, "0", "0" }, new[] { h[r, "REQR_DT"], h[r, "SUNGIN_YN"], h[r, "PO_FG"] });
+                Assert.False(h.StartEditing(r, h.Cols["SUNGIN_YN"].Index));
+            }
+        }
     }
 }

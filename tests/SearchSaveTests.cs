@@ -120,6 +120,7 @@ namespace Tests
                 PageHost.Toolbar(frame, "Search");
                 Assert.Contains("필수입력", Assert.Single(IGlobal.IMFrame.Messages));
                 Assert.Equal(new[] { "PA2612020001", "" }, Numbers(h));
+                PageHost.Get<L_Combo>(frame.Page, "oITEM_FG").SelectedIndex = 0;   // the page keeps this choice in its ini file
             }
         }
 
@@ -237,6 +238,45 @@ namespace Tests
                 PageHost.Toolbar(frame, "Delete");
                 Assert.Contains("발주적용", IGlobal.IMFrame.Messages.Last());
                 Assert.Equal(new[] { "PA2612020001", "PA2612050001", "" }, Numbers(h));
+            }
+        }
+
+        [Fact]
+        public void LeavingANewHeaderNeedsItsVendorThenInsertsItWithItsNumberedLines()
+        {
+            using (MainFrame frame = PageHost.Open())
+            {
+                PageHost.Toolbar(frame, "Search");
+                FlexGrid h = PageHost.Grid(frame, "_flex_H"), d = PageHost.Grid(frame, "_flex_D");
+                int r = h.Rows.Count - 1;
+                h.Select(r, "REQR_DT");
+                PageHost.Key(h, Keys.Enter);
+                PageHost.Edit(h, r, "REQODR_FG", "2");
+                PageHost.Edit(h, r, "VAT_FG", "0");
+                PageHost.Edit(h, r, "REQEMP_NM", "E001");
+                PageHost.Edit(h, r, "SUNGIN_YN", "0");
+                d.Focus();
+                PageHost.Key(d, Keys.Down);
+                int l = d.Rows.Fixed;
+                PageHost.Edit(d, l, "ITEM_CD", "I006");
+                PageHost.Edit(d, l, "DUE_DT", "20261231");
+                PageHost.Edit(d, l, "SHIPREQ_DT", "20261230");
+
+                PageHost.Answer(DialogResult.OK);
+                h.Select(h.Rows.Fixed, "REQR_DT");
+                Assert.Equal(r, h.Row);
+                Assert.Contains("거래처", Assert.Single(IGlobal.IMFrame.Messages));
+
+                PageHost.Edit(h, r, "ATTR_NM", "T004");
+                h.Select(h.Rows.Fixed, "REQR_DT");
+                Assert.Equal(h.Rows.Fixed, h.Row);
+                string nb = h[r, "REQR_NB"].ToString();
+                Assert.StartsWith("PA", nb);
+                DataRow line = Assert.Single(Lines(nb));
+                Assert.Equal(15000m, Convert.ToDecimal(line["REQ_UM"]));
+                h.Select(r, "REQR_DT");
+                Application.DoEvents();
+                Assert.Equal("1", d[d.Rows.Fixed, "REQR_SQ"].ToString());
             }
         }
     }
