@@ -83,6 +83,13 @@ namespace Tests
                 Assert.Equal("I001", d[d.Rows.Fixed, "ITEM_CD"].ToString());
                 Assert.Equal(1000m, Convert.ToDecimal(d[d.Rows.Fixed, "REQG_AM"]));
                 Assert.Equal(1100m, Convert.ToDecimal(d[d.Rows.Fixed, "REQH_AM"]));
+
+                PageHost.Edit(h, h.Row, "REMARK_DC", "추가");
+                PageHost.Edit(d, d.Rows.Fixed, "PREQ_QT", "20");
+                PageHost.Toolbar(frame, "Save");
+                Assert.Equal("추가", Database.Table("LPURREQ_RLSE").Rows.Cast<DataRow>().Single(x => x["REQR_NB"].ToString() == nb)["REMARK_DC"]);
+                Assert.Equal(2200m, Convert.ToDecimal(Assert.Single(Lines(nb))["REQH_AM"]));
+                Assert.Empty(IGlobal.IMFrame.Messages);
             }
         }
 
