@@ -413,7 +413,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                     objParams = new object[] { 
                                     IGlobal.GlobalConfig.CApplication.Language,
                                     IGlobal.InfoCompany.CompanyCode,
-                                    _flex_D["ITEM_CD"].ToString(),
+                                    d_row_temp["ITEM_CD"].ToString(),
                                     _flex_H["TR_CD"].ToString(),
                                     _flex_H["EXCH_CD"].ToString(),
                                     m_SL_CFG_UM

@@ -102,7 +102,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 		private void tabControlExt1_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			// Saves the chosen tab so the dialog can open on the same tab next time.
-			m_parentForm.m_IniReader.Write(  "LPUR_REQ_TAB_IDX", tabControlExt1.SelectedIndex);
+			m_parentForm.m_IniReader.Write(  "LPUR_REQ_LSE_TAB_IDX", tabControlExt1.SelectedIndex);
 		}
 		#endregion
 
