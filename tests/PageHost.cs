@@ -111,6 +111,28 @@ namespace Tests
             timer.Start();
         }
 
+        // Right-clicks a cell as a user does and returns the named entry of the context menu (searched in submenus too).
+        public static ToolStripItem MenuItem(FlexGrid grid, int row, string col, string name)
+        {
+            grid.Select(row, col);
+            Call(grid, "OnCellContextMenu", row, grid.Cols[col].Index, System.Drawing.Point.Empty);
+            ContextMenuStrip menu = Get<ContextMenuStrip>(grid, "menu");
+            menu.Close();
+            return Find(menu.Items, name);
+        }
+
+        static ToolStripItem Find(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                ToolStripMenuItem sub = item as ToolStripMenuItem;
+                ToolStripItem found = item.Name == name ? item : sub != null ? Find(sub.DropDownItems, name) : null;
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
         public static void ClickButton(Control root, string name)
         {
             Control button = root.Controls.Find(name, true).First();

@@ -161,15 +161,16 @@ namespace Selneza.Asp.Pages.Common.BPM
                 lines.Add(d.ItemArray);
             }
 
+            // filled after AddFinished, so that the copies are new rows with data (saved like typed ones)
             DataRow nh = header.AddDataRow();
-            Fill(nh, headTable, head, headerCols, headerSet);
             header.AddFinished(dateCol);
+            Fill(nh, headTable, head, headerCols, headerSet);
             detail.ClearRow();
             foreach (object[] line in lines)
             {
                 DataRow nd = detail.AddDataRow();
-                Fill(nd, lineTable, line, detailCols, detailSet);
                 detail.AddFinished("");
+                Fill(nd, lineTable, line, detailCols, detailSet);
             }
             return true;
         }
