@@ -462,10 +462,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                             grid[e.Row, sTag2] = ((object[])e.IHelpForm.CodeNames)[0].ToString();
                         }
 
-                        // The raw column name is compared here, while the branch above matched the
-                        // localized CL("ATTR_NM"). This check therefore only matches when both are
-                        // equal.
-                        if(e.ColumnName == "ATTR_NM")
+                        if(e.ColumnName == CL("ATTR_NM"))
                         {
                             // Requests that already carry a number keep their prices when the
                             // partner changes.

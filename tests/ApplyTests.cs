@@ -197,9 +197,9 @@ namespace Tests
         }
 
         [Fact]
-        public void ChangingTheVendorAfterAnApplyRepricesTheLines()
+        public void ChangingTheVendorAfterAnApplyRepricesTheLinesAlsoForAnEnglishUser()
         {
-            using (MainFrame frame = OpenSearched(() => Database.SetCfg("SL", "P1", "", "2")))
+            using (MainFrame frame = OpenSearched(() => { Database.SetCfg("SL", "P1", "", "2"); IGlobal.GlobalConfig.CApplication.Language = "ENG"; }))
             {
                 FlexGrid H = PageHost.Grid(frame, "_flex_H"), D = PageHost.Grid(frame, "_flex_D");
                 PageHost.WhenDialog<PMA0510_GET_LPUR_REQ>(dlg =>
