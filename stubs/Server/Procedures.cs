@@ -436,7 +436,7 @@ namespace Stubs.Server
             return t;
         }
 
-        // requests with quotes; per request the chosen vendor (slot 16) or the lowest total quote, with its prices
+        // requests with quotes; per request the chosen vendor (slot 16) or the lowest total quote: the lines it quoted, with its prices
         private static DataTable EstList(object[] a)
         {
             string co = P(a, 1), want = P(a, 16);
@@ -447,14 +447,14 @@ namespace Stubs.Server
                 string v = q.GroupBy(x => S(x["TR_CD"])).Where(x => want == "" || x.Key == want).OrderBy(x => x.Sum(y => D(y["REQH_AM"]))).Select(x => x.Key).FirstOrDefault();
                 foreach (DataRow r in g)
                 {
-                    if (v == null)
+                    DataRow e = q.FirstOrDefault(x => S(x["TR_CD"]) == v && S(x["REQ_SQ"]) == S(r["REQ_SQ"]));
+                    if (e == null)
                     {
                         t.Rows.Remove(r);
                         continue;
                     }
-                    DataRow e = q.FirstOrDefault(x => S(x["TR_CD"]) == v && S(x["REQ_SQ"]) == S(r["REQ_SQ"]));
                     r["TR_CD2"] = v;
-                    foreach (string c in new[] { "REQ_UM", "REQG_AM", "REQV_AM", "REQH_AM" }) r[c] = e == null ? 0m : D(e[c]);
+                    foreach (string c in new[] { "REQ_UM", "REQG_AM", "REQV_AM", "REQH_AM" }) r[c] = D(e[c]);
                     Derive(r, co);
                 }
             }
