@@ -45,6 +45,7 @@ namespace Tests
                     PageHost.ClickButton(s, "btn_OK");
                 });
                 PageHost.Answer(DialogResult.OK);
+                Assert.True(PageHost.Get<Control>(frame.Page, "btn_EST_38463").Visible);
                 PageHost.Custom(frame, "btn_EST_38463");
                 int r = H.Row;
                 Assert.Equal(new[] { "T001", "한빛상사", "10%", "0" }, new[] { "TR_CD", "ATTR_NM", "SALE_RATE", "REQODR_FG" }.Select(c => H[r, c].ToString()));
@@ -52,6 +53,127 @@ namespace Tests
                 Assert.Equal(90m, Convert.ToDecimal(D[1, "REQ_UM"]));
                 Assert.Equal(99000m, Convert.ToDecimal(D[1, "REQH_AM"]));
                 Assert.Equal(45m, Convert.ToDecimal(D[2, "REQ_UM"]));
+            }
+        }
+
+        [Fact]
+        public void ProjectBomLinesComeIntoTheRequisitionAtTheVendorPrice()
+        {
+            try
+            {
+                using (MainFrame frame = PageHost.Open(null, () => Functions.SetServicePackPurchased("SJ", true)))
+                {
+                    var H = PageHost.Grid(frame, "_flex_H");
+                    var D = PageHost.Grid(frame, "_flex_D");
+                    PageHost.Toolbar(frame, "Search");
+                    H.Select(H.Rows.Fixed + 1, "REQR_DT");
+                    D.Select(D.Rows.Count - 1, "ITEM_CD");
+                    PageHost.WhenDialog<PMA0510_BOM_MSM_HelpDlg>(d =>
+                    {
+                        PageHost.Get<L_Text_Button_Text>(d, "oPJT_CD").AControlText = "P001";
+                        PageHost.ClickButton(d, "btnSearch");
+                        var bom = PageHost.Get<FlexGrid>(d, "_flex");
+                        bom[1, "S"] = bom[3, "S"] = true;
+                        PageHost.ClickButton(d, "btnApply");
+                    });
+                    Assert.True(PageHost.Get<Control>(frame.Page, "btn_BOM_MSM").Visible);
+                    PageHost.Custom(frame, "btn_BOM_MSM");
+                    Assert.Equal(new[] { "I005", "I004", "I001" }, new[] { 1, 2, 3 }.Select(i => D[i, "ITEM_CD"].ToString()));
+                    Assert.Equal(4m, Convert.ToDecimal(D[3, "SUNGIN_QT"]));
+                    Assert.Equal(380m, Convert.ToDecimal(D[3, "REQG_AM"]));
+                    Assert.Empty(IGlobal.IMFrame.Messages);
+                }
+            }
+            finally
+            {
+                Functions.SetServicePackPurchased("SJ", false);
+            }
+        }
+
+        [Fact]
+        public void ProjectBomForANewRequisitionInsertsOneRequisitionPerVendorAndSearchesAgain()
+        {
+            try
+            {
+                using (MainFrame frame = PageHost.Open(null, () => Functions.SetServicePackPurchased("SJ", true)))
+                {
+                    var H = PageHost.Grid(frame, "_flex_H");
+                    PageHost.Toolbar(frame, "Search");
+                    H.Select(H.Rows.Count - 1, "REQR_DT");
+                    var D = PageHost.Grid(frame, "_flex_D");
+                    D.Focus();
+                    PageHost.Key(D, Keys.Down);
+                    PageHost.WhenDialog<PMA0510_BOM_MSM_HelpDlg>(d =>
+                    {
+                        PageHost.Get<L_Text_Button_Text>(d, "oPJT_CD").AControlText = "P001";
+                        PageHost.Get<L_Text>(d, "oLEVEL_CD").AControlText = "0";
+                        PageHost.Get<L_Text_Button_Text>(d, "oREQEMP_CD").AControlText = "E002";
+                        PageHost.ClickButton(d, "btnSearch");
+                        var bom = PageHost.Get<FlexGrid>(d, "_flex");
+                        for (int i = 1; i < bom.Rows.Count; i++) bom[i, "S"] = true;
+                        PageHost.ClickButton(d, "btnApply");
+                    });
+                    PageHost.Custom(frame, "btn_BOM_MSM");
+                    var made = Database.Table("LPURREQ_RLSE").Rows.Cast<DataRow>().Where(h => h["REQR_DT"].ToString() == DateTime.Today.ToString("yyyyMMdd")).ToList();
+                    Assert.Equal(new[] { "T001", "T002", "T003" }, made.Select(h => h["TR_CD"].ToString()));
+                    Assert.Equal(5, Database.Table("LPURREQ_RLSE_D").Rows.Cast<DataRow>().Count(l => made.Any(h => h["REQR_NB"].Equals(l["REQR_NB"]))));
+                    Assert.Equal(6, H.RowCount);
+                    Assert.Empty(IGlobal.IMFrame.Messages);
+                }
+            }
+            finally
+            {
+                Functions.SetServicePackPurchased("SJ", false);
+            }
+        }
+
+        [Fact]
+        public void CustomerPartsStayHiddenForOtherCustomersAndWithoutThePurchase()
+        {
+            using (MainFrame frame = PageHost.Open())
+            {
+                foreach (string b in new[] { "btn_EST_38463", "btn_BOM_MSM", "btnSWC1", "btnSWC2", "btnSWC3" })
+                    Assert.False(PageHost.Get<Control>(frame.Page, b).Visible, b);
+                Assert.True(PageHost.Get<SplitContainer>(frame.Page, "splitContainerE2B").Panel2Collapsed);
+            }
+        }
+
+        [Fact]
+        public void BomExplosionPageIsCalledWithTheLineItem()
+        {
+            using (MainFrame frame = PageHost.Open("S6716"))
+            {
+                var D = PageHost.Grid(frame, "_flex_D");
+                PageHost.Toolbar(frame, "Search");
+                PageHost.Grid(frame, "_flex_H").Select(2, "REQR_DT");
+                D.Select(1, "ITEM_CD");
+                PageHost.Answer(DialogResult.OK);
+                Assert.True(PageHost.Get<Control>(frame.Page, "btnSWC1").Visible);
+                PageHost.Custom(frame, "btnSWC1");
+                Assert.Equal("[SYSE050] BOM정전개II 화면은 이 프로그램에서 열 수 없습니다. (I005;모터;220V 1HP;EA;;20261205)", IGlobal.IMFrame.Messages.Single());
+            }
+        }
+
+        [Fact]
+        public void DrawingAndRemarkFilesAreCheckedBeforeTheyOpen()
+        {
+            using (MainFrame frame = PageHost.Open("S6716"))
+            {
+                var D = PageHost.Grid(frame, "_flex_D");
+                PageHost.Toolbar(frame, "Search");
+                PageHost.Grid(frame, "_flex_H").Select(2, "REQR_DT");
+                D.Select(1, "ITEM_CD");
+                string dir = System.IO.Path.GetTempPath().Replace('/', '\\');
+                foreach (string file in new[] { "", "DWG-I004.pdf", "\\no-such-dir\\a.pdf", dir + "no-such-file.pdf" })
+                {
+                    D[1, "DOMYEON"] = D[1, "REMARK_DC"] = file;
+                    PageHost.Answer(DialogResult.OK, DialogResult.OK);
+                    PageHost.Custom(frame, "btnSWC2");
+                    PageHost.Custom(frame, "btnSWC3");
+                }
+                Assert.Equal(new[] { "등록된 도면이 없습니다.", "등록된 파일이 없습니다.",
+                    "품목등록 메뉴에서 'I005' 품번 도면을 확인해주시기 바랍니다.", "잘못된 파일 형식입니다..",
+                    "파일 경로가 존재하지 않습니다.", "파일 경로가 존재하지 않습니다.", "파일이 존재하지 않습니다.", "파일이 존재하지 않습니다." }, IGlobal.IMFrame.Messages);
             }
         }
     }

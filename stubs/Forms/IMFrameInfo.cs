@@ -62,7 +62,7 @@ namespace Selneza.Asp.Windows.Base
 
         public void CallPage(PageCallArgs args)
         {
-            ShowMsg(string.Format("[{0}] {1} 화면은 이 프로그램에서 열 수 없습니다.", args.PageId, args.PageName), MessageBoxButtons.OK, Msg.IconType.Information);
+            ShowMsg(string.Format("[{0}] {1} 화면은 이 프로그램에서 열 수 없습니다. ({2})", args.PageId, args.PageName, args.Parameter), MessageBoxButtons.OK, Msg.IconType.Information);
         }
 
         private DialogResult Show(string msg, MessageBoxButtons buttons, MessageBoxIcon icon, DialogResult defaultButton)
