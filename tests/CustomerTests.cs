@@ -176,5 +176,50 @@ namespace Tests
                     "파일 경로가 존재하지 않습니다.", "파일 경로가 존재하지 않습니다.", "파일이 존재하지 않습니다.", "파일이 존재하지 않습니다." }, IGlobal.IMFrame.Messages);
             }
         }
+
+        [Fact]
+        public void RemarkPanelShowsTheHeaderRemarkAndOpensOnlyForAnUnapprovedRequisition()
+        {
+            using (MainFrame frame = PageHost.Open("P0078"))
+            {
+                var H = PageHost.Grid(frame, "_flex_H");
+                var remark = PageHost.Get<L_Text>(frame.Page, "oE2B_REMARK_DC");
+                Assert.False(PageHost.Get<SplitContainer>(frame.Page, "splitContainerE2B").Panel2Collapsed);
+                Assert.Null(H.Cols["REMARK_DC"]);
+                PageHost.Toolbar(frame, "Search");
+                H.Select(1, "REQR_DT");
+                Application.DoEvents();
+                Assert.Equal("정기 구매", remark.AControlText);
+                Assert.True(remark.AControlReadOnly);
+                H.Select(2, "REQR_DT");
+                Application.DoEvents();
+                Assert.Equal("모터 교체", remark.AControlText);
+                Assert.False(remark.AControlReadOnly);
+                remark.AControlText = "모터 교체 (긴급)";
+                PageHost.Call(remark, "OnValidated", EventArgs.Empty);
+                Assert.Equal("모터 교체 (긴급)", H[2, "REMARK_DC"]);
+            }
+        }
+
+        [Fact]
+        public void LineProjectAndRequisitionNumberFilterForS7534()
+        {
+            using (MainFrame frame = PageHost.Open("S7534"))
+            {
+                var H = PageHost.Grid(frame, "_flex_H");
+                var D = PageHost.Grid(frame, "_flex_D");
+                Assert.Null(PageHost.Get<Control>(frame.Page, "oD_PJT_CD").Parent);
+                Assert.Null(PageHost.Get<Control>(frame.Page, "oD_REMARK_DC").Parent);
+                Assert.NotNull(D.Cols["P_PLAN"]);
+                PageHost.Get<L_Text>(frame.Page, "oREQR_NB").AControlText = "PA2612050001";
+                PageHost.Toolbar(frame, "Search");
+                Assert.Equal(2, H.RowCount);
+                Assert.Equal("PA2612050001", H[1, "REQR_NB"]);
+                H.Select(1, "REQR_DT");
+                PageHost.Edit(D, 1, "PJT_CD", "P001");
+                Assert.Equal("신공장 구축", D[1, "PJT_NM"]);
+                Assert.Empty(IGlobal.IMFrame.Messages);
+            }
+        }
     }
 }
