@@ -7,6 +7,8 @@ using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.Asp.Windows.OneControls.OneGrids.Events;
+using Selneza.BCL.Windows.Controls;
 using Stubs.Server;
 using Xunit;
 
@@ -219,6 +221,111 @@ namespace Tests
                 PageHost.Edit(D, 1, "PJT_CD", "P001");
                 Assert.Equal("신공장 구축", D[1, "PJT_NM"]);
                 Assert.Empty(IGlobal.IMFrame.Messages);
+            }
+        }
+
+        // Opens the page for a customer, searches and goes to the second requisition (PA2612050001, line I005 + blank line).
+        static MainFrame OpenSecond(string customer, out FlexGrid H, out FlexGrid D)
+        {
+            MainFrame frame = PageHost.Open(customer);
+            H = PageHost.Grid(frame, "_flex_H");
+            D = PageHost.Grid(frame, "_flex_D");
+            PageHost.Toolbar(frame, "Search");
+            H.Select(2, "REQR_DT");
+            return frame;
+        }
+
+        static void NewLine(FlexGrid D, string item, string qty)
+        {
+            PageHost.Edit(D, 2, "ITEM_CD", item);
+            PageHost.Edit(D, 2, "PREQ_QT", qty);
+            PageHost.Edit(D, 2, "DUE_DT", "20261230");
+            PageHost.Edit(D, 2, "SHIPREQ_DT", "20261230");
+        }
+
+        [Fact]
+        public void BudgetOfTheLineProjectIsCheckedOnTheLineFormAndOnSaveForS3808()
+        {
+            FlexGrid H, D;
+            using (MainFrame frame = OpenSecond("S3808", out H, out D))
+            {
+                PageHost.Edit(D, 1, "PREQ_QT", "10");
+                var project = PageHost.Get<L_Text_Button_Text>(frame.Page, "oD_PJT_CD");
+                D[1, "PJT_CD"] = project.AControlText = "P001";
+                PageHost.Answer(DialogResult.OK, DialogResult.OK);
+                PageHost.Call(frame.Page, "oneGrid2_BeforeItemFocusChange", null, new ItemFocusEventArgs(project, KeyDirectionEnums.Tab));
+                Assert.Equal("", project.AControlText);
+                H.Select(1, "REQR_DT");
+                Assert.Equal(2, H.Row);
+                Assert.Equal(2, IGlobal.IMFrame.Messages.Count);
+                Assert.All(IGlobal.IMFrame.Messages, m => Assert.StartsWith("품목군 : ", m));
+            }
+        }
+
+        [Fact]
+        public void EveryChangedLineNeedsAProjectForS3808AndS0917()
+        {
+            foreach (string customer in new[] { "S3808", "S0917" })
+            {
+                FlexGrid H, D;
+                using (MainFrame frame = OpenSecond(customer, out H, out D))
+                {
+                    NewLine(D, "I001", "5");
+                    D[2, "PJT_CD"] = "";
+                    D.Select(1, "ITEM_CD");
+                    PageHost.Answer(DialogResult.OK);
+                    H.Select(1, "REQR_DT");
+                    Assert.Equal("프로젝트는 필수입력입니다.", IGlobal.IMFrame.Messages.Single());
+                    Assert.Equal(2, H.Row);
+                }
+            }
+        }
+
+        [Fact]
+        public void WeightPricingAndProjectLimitFor31051()
+        {
+            FlexGrid H, D;
+            using (MainFrame frame = OpenSecond("31051", out H, out D))
+            {
+                NewLine(D, "I003", "10");
+                PageHost.Edit(D, 2, "WEIGHT_UM", "1000");
+                Assert.Equal(188m, Convert.ToDecimal(D[2, "WEIGHT_QT"]));
+                Assert.Equal(188000m, Convert.ToDecimal(D[2, "REQG_AM"]));
+                D[2, "PJT_CD"] = "P001";
+                PageHost.Edit(D, 2, "PREQ_QT", "3000");
+                PageHost.Answer(DialogResult.OK);
+                H.Select(1, "REQR_DT");
+                Assert.StartsWith("프로젝트 금액이 초과된 상태입니다.", IGlobal.IMFrame.Messages.Single());
+                Assert.Equal(2, H.Row);
+                Assert.Equal(0m, Convert.ToDecimal(D[2, "REQG_AM"]));
+            }
+        }
+
+        [Fact]
+        public void CustomerRatePricesTheLinesFromTheListPriceForN4762()
+        {
+            FlexGrid H, D;
+            using (MainFrame frame = OpenSecond("N4762", out H, out D))
+            {
+                PageHost.Edit(H, 2, "CUST_FG", "1");
+                PageHost.Edit(D, 1, "CUST_RT", "10");
+                Assert.Equal(108000m, Convert.ToDecimal(D[1, "REQ_UM"]));
+                PageHost.Answer(DialogResult.OK);
+                PageHost.Edit(H, 2, "CUST_FG", "부");
+                Assert.Equal(new[] { 0m, 0m, 120000m }, new[] { "SALE_UM", "CUST_RT", "REQ_UM" }.Select(c => Convert.ToDecimal(D[1, c])));
+            }
+        }
+
+        [Fact]
+        public void DueDateIsCopiedFromTheLineAboveFor37711()
+        {
+            FlexGrid H, D;
+            using (MainFrame frame = OpenSecond("37711", out H, out D))
+            {
+                PageHost.Edit(D, 2, "ITEM_CD", "I001");
+                D.Select(2, "DUE_DT");
+                PageHost.Key(D, Keys.Enter);
+                Assert.Equal("20261220", D[2, "DUE_DT"]);
             }
         }
     }
