@@ -59,6 +59,59 @@ namespace Tests
         }
 
         [Fact]
+        public void QuoteApplyIsRefusedOutsideAnOpenPurchaseRequisition()
+        {
+            using (MainFrame frame = PageHost.Open("S6209"))
+            {
+                var H = PageHost.Grid(frame, "_flex_H");
+                PageHost.Answer(DialogResult.OK, DialogResult.OK, DialogResult.OK);
+                PageHost.Custom(frame, "btn_EST_38463");
+                PageHost.Toolbar(frame, "Search");
+                H.Select(2, "REQR_DT");
+                PageHost.Custom(frame, "btn_EST_38463");
+                H.Select(1, "REQR_DT");
+                PageHost.Custom(frame, "btn_EST_38463");
+                Assert.Equal(new[] { "조회 후 견적적용 조회를 실행하십시오.", "품의구분이 '0.청구품의'가 아닌 경우에는 견적적용을 받으실 수 없습니다.",
+                    "승인구분이 1.승인인 경우에는 견적적용을 받으실 수 없습니다." }, IGlobal.IMFrame.Messages);
+            }
+        }
+
+        [Fact]
+        public void QuoteDialogsKeepOpenUntilLinesAndARateAreGivenFor31462AndS6209()
+        {
+            foreach (string customer in new[] { "31462", "S6209" })
+            {
+                using (MainFrame frame = PageHost.Open(customer))
+                {
+                    var H = PageHost.Grid(frame, "_flex_H");
+                    PageHost.Toolbar(frame, "Search");
+                    H.Select(H.Rows.Count - 1, "REQR_DT");
+                    int quotes = -1;
+                    PageHost.WhenDialog<PMA0510_GET_EST_38463>(d =>
+                    {
+                        PageHost.ClickButton(d, "btnSearch");
+                        var eh = PageHost.Get<FlexGrid>(d, "_flex_H");
+                        quotes = eh.RowCount;
+                        PageHost.ClickButton(d, "btnApply");
+                        eh[1, "S"] = true;
+                        PageHost.ClickButton(d, "btnApply");
+                        PageHost.ClickButton(d, "btnCancel");
+                    });
+                    PageHost.WhenDialog<PMA0510_SALE_RATE>(r =>
+                    {
+                        PageHost.ClickButton(r, "btn_OK");
+                        PageHost.ClickButton(r, "btn_CANCEL");
+                    });
+                    PageHost.Answer(DialogResult.OK, DialogResult.OK);
+                    PageHost.Custom(frame, "btn_EST_38463");
+                    Assert.Equal(1, quotes);
+                    Assert.Equal(new[] { "적용할 항목을 선택해 주십시오.", "할인율을 입력하고 확인버튼을 누르세요." }, IGlobal.IMFrame.Messages);
+                    Assert.Equal(0, PageHost.Grid(frame, "_flex_D").RowCount);
+                }
+            }
+        }
+
+        [Fact]
         public void ProjectBomLinesComeIntoTheRequisitionAtTheVendorPrice()
         {
             try
@@ -84,6 +137,33 @@ namespace Tests
                     Assert.Equal(4m, Convert.ToDecimal(D[3, "SUNGIN_QT"]));
                     Assert.Equal(380m, Convert.ToDecimal(D[3, "REQG_AM"]));
                     Assert.Empty(IGlobal.IMFrame.Messages);
+                }
+            }
+            finally
+            {
+                Functions.SetServicePackPurchased("SJ", false);
+            }
+        }
+
+        [Fact]
+        public void ProjectBomIsRefusedBeforeASearchAboveTheLastLineAndWithNothingChosen()
+        {
+            try
+            {
+                using (MainFrame frame = PageHost.Open(null, () => Functions.SetServicePackPurchased("SJ", true)))
+                {
+                    var D = PageHost.Grid(frame, "_flex_D");
+                    PageHost.Answer(DialogResult.OK, DialogResult.OK, DialogResult.OK);
+                    PageHost.Custom(frame, "btn_BOM_MSM");
+                    PageHost.Toolbar(frame, "Search");
+                    PageHost.Grid(frame, "_flex_H").Select(2, "REQR_DT");
+                    D.Select(1, "ITEM_CD");
+                    PageHost.Custom(frame, "btn_BOM_MSM");
+                    D.Select(2, "ITEM_CD");
+                    PageHost.WhenDialog<PMA0510_BOM_MSM_HelpDlg>(d => PageHost.ClickButton(d, "btnApply"));
+                    PageHost.Custom(frame, "btn_BOM_MSM");
+                    Assert.Equal(new[] { "조회 후 PJT BOM을 실행하십시오.", "품목내역의 최하단에서만 적용할 수 있습니다.", "선택된 자료가 없습니다." }, IGlobal.IMFrame.Messages);
+                    Assert.Equal(2, D.RowCount);
                 }
             }
             finally
