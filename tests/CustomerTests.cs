@@ -38,7 +38,7 @@ namespace Tests
                     });
                     eh.Select(eh.Rows.Fixed, "ATTR_NM2");
                     PageHost.Key(eh, Keys.F3);
-                    eh[eh.Rows.Fixed, "S"] = "1";
+                    eh[eh.Rows.Fixed, "S"] = true;
                     PageHost.ClickButton(d, "btnApply");
                 });
                 PageHost.WhenDialog<PMA0510_SALE_RATE>(s =>
@@ -55,6 +55,7 @@ namespace Tests
                 Assert.Equal(90m, Convert.ToDecimal(D[1, "REQ_UM"]));
                 Assert.Equal(99000m, Convert.ToDecimal(D[1, "REQH_AM"]));
                 Assert.Equal(45m, Convert.ToDecimal(D[2, "REQ_UM"]));
+                Assert.Equal("적용되었습니다. 품의일자를 입력하고 저장하십시오.", IGlobal.IMFrame.Messages.Single());
             }
         }
 
