@@ -7,6 +7,8 @@ using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.Asp.Windows.OneControls.OneGrids.Events;
+using Selneza.BCL.Windows.Controls;
 using Stubs.Server;
 using Xunit;
 
@@ -36,7 +38,7 @@ namespace Tests
                     });
                     eh.Select(eh.Rows.Fixed, "ATTR_NM2");
                     PageHost.Key(eh, Keys.F3);
-                    eh[eh.Rows.Fixed, "S"] = "1";
+                    eh[eh.Rows.Fixed, "S"] = true;
                     PageHost.ClickButton(d, "btnApply");
                 });
                 PageHost.WhenDialog<PMA0510_SALE_RATE>(s =>
@@ -53,6 +55,60 @@ namespace Tests
                 Assert.Equal(90m, Convert.ToDecimal(D[1, "REQ_UM"]));
                 Assert.Equal(99000m, Convert.ToDecimal(D[1, "REQH_AM"]));
                 Assert.Equal(45m, Convert.ToDecimal(D[2, "REQ_UM"]));
+                Assert.Equal("적용되었습니다. 품의일자를 입력하고 저장하십시오.", IGlobal.IMFrame.Messages.Single());
+            }
+        }
+
+        [Fact]
+        public void QuoteApplyIsRefusedOutsideAnOpenPurchaseRequisition()
+        {
+            using (MainFrame frame = PageHost.Open("S6209"))
+            {
+                var H = PageHost.Grid(frame, "_flex_H");
+                PageHost.Answer(DialogResult.OK, DialogResult.OK, DialogResult.OK);
+                PageHost.Custom(frame, "btn_EST_38463");
+                PageHost.Toolbar(frame, "Search");
+                H.Select(2, "REQR_DT");
+                PageHost.Custom(frame, "btn_EST_38463");
+                H.Select(1, "REQR_DT");
+                PageHost.Custom(frame, "btn_EST_38463");
+                Assert.Equal(new[] { "조회 후 견적적용 조회를 실행하십시오.", "품의구분이 '0.청구품의'가 아닌 경우에는 견적적용을 받으실 수 없습니다.",
+                    "승인구분이 1.승인인 경우에는 견적적용을 받으실 수 없습니다." }, IGlobal.IMFrame.Messages);
+            }
+        }
+
+        [Fact]
+        public void QuoteDialogsKeepOpenUntilLinesAndARateAreGivenFor31462AndS6209()
+        {
+            foreach (string customer in new[] { "31462", "S6209" })
+            {
+                using (MainFrame frame = PageHost.Open(customer))
+                {
+                    var H = PageHost.Grid(frame, "_flex_H");
+                    PageHost.Toolbar(frame, "Search");
+                    H.Select(H.Rows.Count - 1, "REQR_DT");
+                    int quotes = -1;
+                    PageHost.WhenDialog<PMA0510_GET_EST_38463>(d =>
+                    {
+                        PageHost.ClickButton(d, "btnSearch");
+                        var eh = PageHost.Get<FlexGrid>(d, "_flex_H");
+                        quotes = eh.RowCount;
+                        PageHost.ClickButton(d, "btnApply");
+                        eh[1, "S"] = true;
+                        PageHost.ClickButton(d, "btnApply");
+                        PageHost.ClickButton(d, "btnCancel");
+                    });
+                    PageHost.WhenDialog<PMA0510_SALE_RATE>(r =>
+                    {
+                        PageHost.ClickButton(r, "btn_OK");
+                        PageHost.ClickButton(r, "btn_CANCEL");
+                    });
+                    PageHost.Answer(DialogResult.OK, DialogResult.OK);
+                    PageHost.Custom(frame, "btn_EST_38463");
+                    Assert.Equal(1, quotes);
+                    Assert.Equal(new[] { "적용할 항목을 선택해 주십시오.", "할인율을 입력하고 확인버튼을 누르세요." }, IGlobal.IMFrame.Messages);
+                    Assert.Equal(0, PageHost.Grid(frame, "_flex_D").RowCount);
+                }
             }
         }
 
@@ -82,6 +138,33 @@ namespace Tests
                     Assert.Equal(4m, Convert.ToDecimal(D[3, "SUNGIN_QT"]));
                     Assert.Equal(380m, Convert.ToDecimal(D[3, "REQG_AM"]));
                     Assert.Empty(IGlobal.IMFrame.Messages);
+                }
+            }
+            finally
+            {
+                Functions.SetServicePackPurchased("SJ", false);
+            }
+        }
+
+        [Fact]
+        public void ProjectBomIsRefusedBeforeASearchAboveTheLastLineAndWithNothingChosen()
+        {
+            try
+            {
+                using (MainFrame frame = PageHost.Open(null, () => Functions.SetServicePackPurchased("SJ", true)))
+                {
+                    var D = PageHost.Grid(frame, "_flex_D");
+                    PageHost.Answer(DialogResult.OK, DialogResult.OK, DialogResult.OK);
+                    PageHost.Custom(frame, "btn_BOM_MSM");
+                    PageHost.Toolbar(frame, "Search");
+                    PageHost.Grid(frame, "_flex_H").Select(2, "REQR_DT");
+                    D.Select(1, "ITEM_CD");
+                    PageHost.Custom(frame, "btn_BOM_MSM");
+                    D.Select(2, "ITEM_CD");
+                    PageHost.WhenDialog<PMA0510_BOM_MSM_HelpDlg>(d => PageHost.ClickButton(d, "btnApply"));
+                    PageHost.Custom(frame, "btn_BOM_MSM");
+                    Assert.Equal(new[] { "조회 후 PJT BOM을 실행하십시오.", "품목내역의 최하단에서만 적용할 수 있습니다.", "선택된 자료가 없습니다." }, IGlobal.IMFrame.Messages);
+                    Assert.Equal(2, D.RowCount);
                 }
             }
             finally
@@ -219,6 +302,111 @@ namespace Tests
                 PageHost.Edit(D, 1, "PJT_CD", "P001");
                 Assert.Equal("신공장 구축", D[1, "PJT_NM"]);
                 Assert.Empty(IGlobal.IMFrame.Messages);
+            }
+        }
+
+        // Opens the page for a customer, searches and goes to the second requisition (PA2612050001, line I005 + blank line).
+        static MainFrame OpenSecond(string customer, out FlexGrid H, out FlexGrid D)
+        {
+            MainFrame frame = PageHost.Open(customer);
+            H = PageHost.Grid(frame, "_flex_H");
+            D = PageHost.Grid(frame, "_flex_D");
+            PageHost.Toolbar(frame, "Search");
+            H.Select(2, "REQR_DT");
+            return frame;
+        }
+
+        static void NewLine(FlexGrid D, string item, string qty)
+        {
+            PageHost.Edit(D, 2, "ITEM_CD", item);
+            PageHost.Edit(D, 2, "PREQ_QT", qty);
+            PageHost.Edit(D, 2, "DUE_DT", "20261230");
+            PageHost.Edit(D, 2, "SHIPREQ_DT", "20261230");
+        }
+
+        [Fact]
+        public void BudgetOfTheLineProjectIsCheckedOnTheLineFormAndOnSaveForS3808()
+        {
+            FlexGrid H, D;
+            using (MainFrame frame = OpenSecond("S3808", out H, out D))
+            {
+                PageHost.Edit(D, 1, "PREQ_QT", "10");
+                var project = PageHost.Get<L_Text_Button_Text>(frame.Page, "oD_PJT_CD");
+                D[1, "PJT_CD"] = project.AControlText = "P001";
+                PageHost.Answer(DialogResult.OK, DialogResult.OK);
+                PageHost.Call(frame.Page, "oneGrid2_BeforeItemFocusChange", null, new ItemFocusEventArgs(project, KeyDirectionEnums.Tab));
+                Assert.Equal("", project.AControlText);
+                H.Select(1, "REQR_DT");
+                Assert.Equal(2, H.Row);
+                Assert.Equal(2, IGlobal.IMFrame.Messages.Count);
+                Assert.All(IGlobal.IMFrame.Messages, m => Assert.StartsWith("품목군 : ", m));
+            }
+        }
+
+        [Fact]
+        public void EveryChangedLineNeedsAProjectForS3808AndS0917()
+        {
+            foreach (string customer in new[] { "S3808", "S0917" })
+            {
+                FlexGrid H, D;
+                using (MainFrame frame = OpenSecond(customer, out H, out D))
+                {
+                    NewLine(D, "I001", "5");
+                    D[2, "PJT_CD"] = "";
+                    D.Select(1, "ITEM_CD");
+                    PageHost.Answer(DialogResult.OK);
+                    H.Select(1, "REQR_DT");
+                    Assert.Equal("프로젝트는 필수입력입니다.", IGlobal.IMFrame.Messages.Single());
+                    Assert.Equal(2, H.Row);
+                }
+            }
+        }
+
+        [Fact]
+        public void WeightPricingAndProjectLimitFor31051()
+        {
+            FlexGrid H, D;
+            using (MainFrame frame = OpenSecond("31051", out H, out D))
+            {
+                NewLine(D, "I003", "10");
+                PageHost.Edit(D, 2, "WEIGHT_UM", "1000");
+                Assert.Equal(188m, Convert.ToDecimal(D[2, "WEIGHT_QT"]));
+                Assert.Equal(188000m, Convert.ToDecimal(D[2, "REQG_AM"]));
+                D[2, "PJT_CD"] = "P001";
+                PageHost.Edit(D, 2, "PREQ_QT", "3000");
+                PageHost.Answer(DialogResult.OK);
+                H.Select(1, "REQR_DT");
+                Assert.StartsWith("프로젝트 금액이 초과된 상태입니다.", IGlobal.IMFrame.Messages.Single());
+                Assert.Equal(2, H.Row);
+                Assert.Equal(0m, Convert.ToDecimal(D[2, "REQG_AM"]));
+            }
+        }
+
+        [Fact]
+        public void CustomerRatePricesTheLinesFromTheListPriceForN4762()
+        {
+            FlexGrid H, D;
+            using (MainFrame frame = OpenSecond("N4762", out H, out D))
+            {
+                PageHost.Edit(H, 2, "CUST_FG", "1");
+                PageHost.Edit(D, 1, "CUST_RT", "10");
+                Assert.Equal(108000m, Convert.ToDecimal(D[1, "REQ_UM"]));
+                PageHost.Answer(DialogResult.OK);
+                PageHost.Edit(H, 2, "CUST_FG", "부");
+                Assert.Equal(new[] { 0m, 0m, 120000m }, new[] { "SALE_UM", "CUST_RT", "REQ_UM" }.Select(c => Convert.ToDecimal(D[1, c])));
+            }
+        }
+
+        [Fact]
+        public void DueDateIsCopiedFromTheLineAboveFor37711()
+        {
+            FlexGrid H, D;
+            using (MainFrame frame = OpenSecond("37711", out H, out D))
+            {
+                PageHost.Edit(D, 2, "ITEM_CD", "I001");
+                D.Select(2, "DUE_DT");
+                PageHost.Key(D, Keys.Enter);
+                Assert.Equal("20261220", D[2, "DUE_DT"]);
             }
         }
     }
