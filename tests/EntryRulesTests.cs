@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Selneza.Asp.Pages.Common.BPM;
@@ -199,9 +200,9 @@ namespace Tests
             }
         }
 
-        // J20: approval date not before the requisition date; approved requisitions are locked.
+        // J20: approval date not before the requisition date; approved requisitions are locked and greyed.
         [Fact]
-        public void ApprovedRequisitionsAreLockedAndAnApprovalDateCannotPrecedeTheRequisitionDate()
+        public void ApprovedRequisitionsAreLockedAndGreyedAndAnApprovalDateCannotPrecedeTheRequisitionDate()
         {
             using (MainFrame frame = PageHost.Open())
             {
@@ -211,6 +212,14 @@ namespace Tests
                 h.Select(r, "REQR_DT");
                 Application.DoEvents();
                 Assert.False(h.StartEditing(r, h.Cols["REMARK_DC"].Index));
+                using (Bitmap shot = new Bitmap(h.Width, h.Height))
+                {
+                    h.DrawToBitmap(shot, new Rectangle(0, 0, h.Width, h.Height));
+                    var cell = (Rectangle)PageHost.Call(h, "CellRect", r + 1, h.Cols["REQR_DT"].Index);
+                    Assert.NotEqual(0xE6E6E6, shot.GetPixel(cell.Right - 4, cell.Bottom - 4).ToArgb() & 0xFFFFFF);
+                    cell = (Rectangle)PageHost.Call(h, "CellRect", r, h.Cols["REQR_DT"].Index);
+                    Assert.Equal(0xE6E6E6, shot.GetPixel(cell.Right - 4, cell.Bottom - 4).ToArgb() & 0xFFFFFF);
+                }
                 Assert.Equal(2, d.RowCount);
 
                 h.Select(r + 1, "REQR_DT");
