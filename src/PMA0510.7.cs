@@ -140,13 +140,14 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                 }
                                 else if (isCustomizeMXN || isCustomizeZALNOZA)
                                 {
-                                    // This test reads the project control on the screen rather
-                                    // than a value in the detail row.
-                                    if (string.IsNullOrEmpty(oD_PJT_CD.AControlText) && !string.IsNullOrEmpty(_flex_D[_flex_D.Row, "ITEM_CD"].ToString()))
+                                    // The project of line i is tested; the line is selected so
+                                    // that the line form shows it before the project box gets focus.
+                                    if (string.IsNullOrEmpty(dtl["PJT_CD"].ToString()))
                                     {
                                         // 프로젝트는 필수입력입니다.
                                         if (bMsg)
                                             IGlobal.IMFrame.ShowMsg(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1432, "프로젝트는 필수입력입니다."), MessageBoxButtons.OK, Msg.IconType.Warning);
+                                        _flex_D.Select(i, "ITEM_CD", true);
                                         oD_PJT_CD.AControl.Focus();
                                         rtnValue = IsSaveType.NOT_ACCEPT;
                                         break;

@@ -155,7 +155,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial {
                         }
                     }
                     ((OneGridBase) this.oneGrid2).Enabled = ((rowIndex >= ((RowColCollection) flex.Rows).Fixed) && (flex[rowIndex, "ITEM_CD"].ToString() != ""));
-                    ((L_Base) this.oD_PJT_CD).Enabled = base.IsEditData("PJT_CD", this._flex_D.Row);
+                    ((L_Base) this.oD_PJT_CD).Enabled = IsEditData("PJT_CD", this._flex_D.Row);
                 }
             }
             catch (Exception exception)

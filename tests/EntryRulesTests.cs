@@ -232,7 +232,7 @@ namespace Tests
             }
         }
 
-        // J30: the line form shows the current line and writes back into it.
+        // J30: the line form shows the current line and writes back into it; a line from a purchase request keeps its project.
         [Fact]
         public void TheLineFormShowsTheCurrentLineAndWritesIntoIt()
         {
@@ -254,9 +254,16 @@ namespace Tests
                 Assert.Equal("100", d[l, "MGMT_CD"]);
                 Assert.Equal(CHECK_STATE.Modified, d.GetCheckState(l));
 
+                L_Text_Button_Text project = PageHost.Get<L_Text_Button_Text>(frame.Page, "oD_PJT_CD");
+                Assert.False(project.Enabled);
                 d.Select(l + 1, "ITEM_CD");
                 Assert.Equal("", mgmt.AControlText);
                 Assert.False(form.Enabled);
+                PageHost.Edit(d, l + 1, "ITEM_CD", "I002");
+                Assert.True(form.Enabled && project.Enabled);
+                PageHost.WhenDialog<CustomHelpDialog>(f => Pick(f, "P001", "btnOK"));
+                PageHost.Call(PageHost.Get<Control>(project, "helpButton"), "OnClick", EventArgs.Empty);
+                Assert.Equal("P001", d[l + 1, "PJT_CD"]);
             }
         }
 
@@ -312,6 +319,34 @@ namespace Tests
                 PageHost.Key(h, Keys.Enter);
                 Assert.Equal(new[] { Today, "0", "0" }, new[] { h[r, "REQR_DT"], h[r, "SUNGIN_YN"], h[r, "PO_FG"] });
                 Assert.False(h.StartEditing(r, h.Cols["SUNGIN_YN"].Index));
+            }
+        }
+
+        // A customer whose lines need a project (S0917): each changed line is judged by its own project.
+        [Fact]
+        public void WhereLinesNeedAProjectALineWithoutOneIsRefusedWhileAnotherLineIsShown()
+        {
+            using (MainFrame frame = PageHost.Open("S0917"))
+            {
+                FlexGrid h = PageHost.Grid(frame, "_flex_H"), d = PageHost.Grid(frame, "_flex_D");
+                int r = EnterHeader(frame, "T001"), l = d.Rows.Fixed;
+                d.Focus();
+                PageHost.Key(d, Keys.Down);
+                PageHost.Edit(d, l, "ITEM_CD", "I001");
+                PageHost.Key(d, Keys.Down);
+                PageHost.Edit(d, l + 1, "ITEM_CD", "I002");
+                PageHost.Edit(d, l, "DUE_DT", "20261231");
+                PageHost.Edit(d, l, "SHIPREQ_DT", "20261231");
+                d.Select(l + 1, "ITEM_CD");
+                PageHost.WhenDialog<CustomHelpDialog>(f => Pick(f, "P001", "btnOK"));
+                PageHost.Call(PageHost.Get<Control>(PageHost.Get<Control>(frame.Page, "oD_PJT_CD"), "helpButton"), "OnClick", EventArgs.Empty);
+                Assert.Equal("P001", d[l + 1, "PJT_CD"]);
+
+                PageHost.Answer(DialogResult.OK);
+                h.Select(h.Rows.Fixed, "REQR_DT");
+                Assert.Equal(r, h.Row);
+                Assert.Contains("프로젝트", Assert.Single(IGlobal.IMFrame.Messages));
+                Assert.Equal(l, d.Row);
             }
         }
     }

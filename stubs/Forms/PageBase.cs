@@ -54,21 +54,6 @@ namespace Selneza.Asp.Windows.Forms
             }
         }
 
-        public bool IsEditData(string columnName, int row)
-        {
-            List<FlexGrid> grids = _grids.OfType<FlexGrid>().Where(g => g.Cols.Contains(columnName)).ToList();
-            if (grids.Count == 0)
-            {
-                return false;
-            }
-            FlexGrid grid = grids.Contains(_focusedGrid) ? _focusedGrid : grids[0];
-            if (row < grid.Rows.Fixed || row >= grid.Rows.Fixed + grid.RowCount)
-            {
-                return false;
-            }
-            return grid.Cols[columnName].AllowEditing;
-        }
-
         protected internal virtual void StartInitControl() { }
         protected internal virtual void StartInitData() { }
         protected internal virtual void OnToolBarSelect() { }
