@@ -140,8 +140,6 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                 }
                                 else if (isCustomizeMXN || isCustomizeZALNOZA)
                                 {
-                                    // The project of line i is tested; the line is selected so
-                                    // that the line form shows it before the project box gets focus.
                                     if (string.IsNullOrEmpty(dtl["PJT_CD"].ToString()))
                                     {
                                         // 프로젝트는 필수입력입니다.
