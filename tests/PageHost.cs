@@ -82,9 +82,9 @@ namespace Tests
             grid.Select(row, col);
             Application.DoEvents();
             Assert(grid.StartEditing(row, grid.Cols[col].Index), "the cell " + col + " opened no editor");
-            ComboBox combo = grid.Editor as ComboBox;   // a data-map cell: pick the item of that code
+            ComboBox combo = grid.Editor as ComboBox;   // a data-map cell: pick the item of that code or text
             if (combo != null)
-                combo.SelectedItem = combo.Items.Cast<object>().First(i => text == (string)i.GetType().GetField("Code", All).GetValue(i));
+                combo.SelectedItem = combo.Items.Cast<object>().First(i => text == i.ToString() || text == (string)i.GetType().GetField("Code", All).GetValue(i));
             else
                 grid.Editor.Text = text;
             grid.FinishEditing();
