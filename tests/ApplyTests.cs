@@ -74,10 +74,11 @@ namespace Tests
             {
                 FlexGrid H = PageHost.Grid(frame, "_flex_H"), D = PageHost.Grid(frame, "_flex_D");
                 int saved = Database.Table("LPURREQ_RLSE_D").Rows.Count;
+                int listed = 0;
                 PageHost.WhenDialog<PMA0510_GET_LPUR_REQ>(dlg =>
                 {
                     FlexGrid list = Search(dlg, 0);
-                    Assert.Equal(3, list.RowCount);
+                    listed = list.RowCount;
                     list[1, "S"] = true;
                     list[3, "S"] = true;
                     PageHost.ClickButton(dlg, "btnApply");
@@ -85,6 +86,7 @@ namespace Tests
                 PageHost.Answer(DialogResult.OK);
                 PageHost.Custom(frame, Button);
 
+                Assert.Equal(3, listed);
                 Assert.Equal("0", H[H.Row, "REQODR_FG"]);
                 Assert.Equal("I001|600|600|20261215|R2612001|1|P001|100|라인 1|100", Line(D, 1));
                 Assert.Equal("I003|50|50|20261218|R2612001|3|P002|100||25000", Line(D, 2));
@@ -113,12 +115,69 @@ namespace Tests
                 Assert.Equal("20261218", t003.Single()["SHIPREQ_DT"]);
                 Assert.Equal(1250000m, t003.Single()["REQG_AM"]);
 
+                int left = -1;
                 PageHost.WhenDialog<PMA0510_GET_LPUR_REQ>(dlg =>
                 {
-                    Assert.Equal(0, Search(dlg, 0).RowCount);
+                    left = Search(dlg, 0).RowCount;
                     PageHost.ClickButton(dlg, "btnCancel");
                 });
                 PageHost.Custom(frame, Button);
+                Assert.Equal(0, left);
+            }
+        }
+
+        [Fact]
+        public void ApplyAllTakesTheVatTypeAndTypedShipDateAfterRefusingMissingValues()
+        {
+            using (MainFrame frame = OpenSearched())
+            {
+                PageHost.WhenDialog<PMA0510_GET_LPUR_REQ>(dlg =>
+                {
+                    Search(dlg, 0)[1, "S"] = true;
+                    PageHost.WhenDialog<PMA0510_APPLY_ALL>(pop =>
+                    {
+                        PageHost.ClickButton(pop, "btnApply");
+                        L_Text_Button_Text emp = PageHost.Get<L_Text_Button_Text>(pop, "oREQEMP_CD");
+                        emp.AControlText = "E002";
+                        emp.CControlText = "이영희";
+                        pop.checkBoxExt1.Checked = false;
+                        pop.oSHIP_REQ_DT.AControlText = "";
+                        PageHost.ClickButton(pop, "btnApply");
+                        pop.oSHIP_REQ_DT.AControlText = "20261214";
+                        PageHost.Get<L_Combo>(pop, "oVAT_FG").SelectedIndex = 2;
+                        PageHost.ClickButton(pop, "btnApply");
+                    });
+                    PageHost.ClickButton(dlg, "btnApply_All");
+                });
+                PageHost.Answer(DialogResult.OK, DialogResult.OK, DialogResult.OK);
+                PageHost.Custom(frame, Button);
+
+                Assert.Contains("품의자", IGlobal.IMFrame.Messages[1]);
+                Assert.Contains("입고예정일", IGlobal.IMFrame.Messages[2]);
+                DataRow line = SavedLines("T001").Single();
+                Assert.Equal("20261214", line["SHIPREQ_DT"]);
+                Assert.Equal(110m, line["REQ_UM"]);
+                Assert.Equal("2", Database.Table("LPURREQ_RLSE").Rows.Cast<DataRow>().Single(h => h["REQR_NB"].Equals(line["REQR_NB"]))["VAT_FG"]);
+            }
+        }
+
+        [Fact]
+        public void TheRequestFiltersNarrowTheList()
+        {
+            using (MainFrame frame = OpenSearched())
+            {
+                string items = null;
+                PageHost.WhenDialog<PMA0510_GET_LPUR_REQ>(dlg =>
+                {
+                    PageHost.Get<L_Text_Button_Text>(dlg, "oTr_Cd").AControlText = "T001";
+                    PageHost.Get<L_Combo>(dlg, "oITEM_FG").SelectedIndex = 1;
+                    PageHost.Get<L_Text>(dlg, "oITEM_LIKE").AControlText = "너트";
+                    FlexGrid list = Search(dlg, 0);
+                    items = string.Join(" ", Enumerable.Range(1, list.RowCount).Select(r => list[r, "ITEM_CD"]));
+                    PageHost.ClickButton(dlg, "btnCancel");
+                });
+                PageHost.Custom(frame, Button);
+                Assert.Equal("I002", items);
             }
         }
 
