@@ -60,7 +60,7 @@ namespace Tests
 
         static DataRow[] SavedLines(string trCd)
         {
-            string today = DateTime.Today.ToString("yyyyMMdd");
+            string today = Database.Today.ToString("yyyyMMdd");
             var heads = Database.Table("LPURREQ_RLSE").Rows.Cast<DataRow>()
                 .Where(h => h["TR_CD"].ToString() == trCd && h["REQR_DT"].ToString() == today && h["REQEMP_CD"].ToString() == "E002").ToList();
             Assert.Single(heads);

@@ -197,7 +197,7 @@ namespace Tests
                         PageHost.ClickButton(d, "btnApply");
                     });
                     PageHost.Custom(frame, "btn_BOM_MSM");
-                    var made = Database.Table("LPURREQ_RLSE").Rows.Cast<DataRow>().Where(h => h["REQR_DT"].ToString() == DateTime.Today.ToString("yyyyMMdd")).ToList();
+                    var made = Database.Table("LPURREQ_RLSE").Rows.Cast<DataRow>().Where(h => h["REQR_DT"].ToString() == Database.Today.ToString("yyyyMMdd")).ToList();
                     Assert.Equal(new[] { "T001", "T002", "T003" }, made.Select(h => h["TR_CD"].ToString()));
                     Assert.Equal(5, Database.Table("LPURREQ_RLSE_D").Rows.Cast<DataRow>().Count(l => made.Any(h => h["REQR_NB"].Equals(l["REQR_NB"]))));
                     Assert.Equal(6, H.RowCount);

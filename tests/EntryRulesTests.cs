@@ -17,7 +17,7 @@ namespace Tests
     // Entry of headers and lines: code helps, price types and prices, the line and header rules, the line form, keys.
     public class EntryRulesTests
     {
-        static readonly string Today = DateTime.Today.ToString("yyyyMMdd");
+        static readonly string Today = Database.Today.ToString("yyyyMMdd");
 
         // A header on the search's blank row, as a user types it; returns its row.
         static int EnterHeader(MainFrame frame, string vendor)

@@ -88,7 +88,7 @@ namespace Tests
                 I_PrintHelper prn = PageHost.Get<I_PrintHelper>(frame.Page, "m_prnHelper");
                 Assert.Equal("구매품의서", prn.Title);
                 Assert.Equal("구매청구품의서", prn.StringData["@@TITLE"]);
-                Assert.Equal("품의기간 : " + DateTime.Today.ToString("yyyy/MM/01~yyyy/MM/dd"), prn.StringData["@@REQR_DT"]);
+                Assert.Equal("품의기간 : " + Database.Today.ToString("yyyy/MM/01~yyyy/MM/dd"), prn.StringData["@@REQR_DT"]);
                 Assert.Equal("거래처 : 전체", prn.StringData["@@TR_CD"]);
                 Assert.Equal("상세내역 지불조건명", prn.ColumnInfo["PAY_NM"]);
                 Assert.Equal("품의번호", prn.ColumnInfo["REQR_NB"]);

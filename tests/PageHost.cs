@@ -17,6 +17,8 @@ namespace Tests
 
         public static MainFrame Open(string customer = null, Action beforeOpen = null)
         {
+            // The seed data and the tests' dates belong to December 2026.
+            Database.FixedToday = new DateTime(2026, 12, 13);
             IGlobal.SignIn("1000", "E001");
             if (customer != null)
                 Database.SetCfg("SDB", "CUST_CD", "", customer);

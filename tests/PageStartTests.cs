@@ -23,8 +23,8 @@ namespace Tests
                 Assert.Equal("DP10", PageHost.Get<L_Text_Button_Text>(frame.Page, "oDEPT_CD").AControlText);
                 Assert.Equal("E001", PageHost.Get<L_Text_Button_Text>(frame.Page, "oEMP_CD").AControlText);
                 L_Date_Date dates = PageHost.Get<L_Date_Date>(frame.Page, "oREQR_DT");
-                Assert.Equal(DateTime.Today.ToString("yyyyMM01"), dates.AControlText);
-                Assert.Equal(DateTime.Today.ToString("yyyyMMdd"), dates.BControlText);
+                Assert.Equal(Database.Today.ToString("yyyyMM01"), dates.AControlText);
+                Assert.Equal(Database.Today.ToString("yyyyMMdd"), dates.BControlText);
 
                 L_Combo types = PageHost.Get<L_Combo>(frame.Page, "oREQODR_FG");
                 int seedTypes = Database.Table("REQODR_FG_CODE").Rows.Count;

@@ -43,7 +43,7 @@ namespace Tests
                 PageHost.Toolbar(frame, "Search");
                 FlexGrid h = PageHost.Grid(frame, "_flex_H"), d = PageHost.Grid(frame, "_flex_D");
                 int r = h.Rows.Count - 1;
-                string today = DateTime.Today.ToString("yyyyMMdd");
+                string today = Database.Today.ToString("yyyyMMdd");
                 h.Select(r, "REQR_DT");
                 PageHost.Key(h, Keys.Enter);
                 PageHost.Edit(h, r, "REQODR_FG", "1");

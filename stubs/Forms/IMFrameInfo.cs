@@ -17,12 +17,12 @@ namespace Selneza.Asp.Windows.Base
 
         public string Dt_TodayShortString
         {
-            get { return DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture); }
+            get { return Database.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture); }
         }
 
         public string Dt_MonthFirstDayShortString
         {
-            get { return new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).ToString("yyyyMMdd", CultureInfo.InvariantCulture); }
+            get { return new DateTime(Database.Today.Year, Database.Today.Month, 1).ToString("yyyyMMdd", CultureInfo.InvariantCulture); }
         }
 
         public void QueueAnswer(DialogResult answer)

@@ -12,6 +12,11 @@ namespace Stubs.Server
     {
         private static DataSet data;
 
+        // The server's date: today's, unless a test fixes it to the month its seed data belongs to.
+        public static DateTime? FixedToday;
+
+        public static DateTime Today { get { return FixedToday ?? DateTime.Today; } }
+
         public static DataSet Data
         {
             get
