@@ -470,7 +470,7 @@ namespace Selneza.Asp.Windows.BpControls
         private void Fill(DataRow[] rows)
         {
             AControl.Text = string.Join("|", rows.Select(r => r["CODE"].ToString()));
-            CControlText = string.Join("|", rows.Select(r => r["NAME"].ToString()));
+            CControlText = string.Join("|", rows.Select(r => r[CodeLookup.NameColumn].ToString()));
         }
 
         private void RaiseHelpOk()
