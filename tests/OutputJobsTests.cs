@@ -33,24 +33,6 @@ namespace Tests
             Application.DoEvents();
         }
 
-        // Acts on the next visible plain form that matches (the main window is also a Form, so WhenDialog<Form> will not do).
-        static void WhenForm(Func<Form, bool> match, Action<Form> act)
-        {
-            Timer timer = new Timer { Interval = 50 };
-            DateTime end = DateTime.Now.AddSeconds(20);
-            timer.Tick += delegate
-            {
-                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
-                if (form == null && DateTime.Now < end)
-                    return;
-                timer.Stop();
-                timer.Dispose();
-                if (form != null)
-                    act(form);
-            };
-            timer.Start();
-        }
-
         static string Groupware(string customer, Action<MainFrame> act, Action beforeOpen = null)
         {
             string ini = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Groupware.ini");
@@ -78,11 +60,11 @@ namespace Tests
                 FlexGrid h = PageHost.Grid(frame, "_flex_H");
                 h.StartEditing(h.Rows.Fixed, h.Cols["S"].Index);
                 int shown = -1;
-                WhenForm(f => f.Name == "PrintPreview", f =>
+                PageHost.WhenDialog<Form>(f =>
                 {
                     shown = ((DataGridView)f.Controls["grid"]).Rows.Count;
                     f.DialogResult = DialogResult.Cancel;
-                });
+                }, f => f.Name == "PrintPreview");
                 PageHost.Toolbar(frame, "Print");
 
                 I_PrintHelper prn = PageHost.Get<I_PrintHelper>(frame.Page, "m_prnHelper");
@@ -265,11 +247,11 @@ namespace Tests
                 PageHost.Call(h, "OnCellContextMenu", 2, h.Cols["REQR_DT"].Index, new System.Drawing.Point(5, 5));
                 ToolStripItem entry = PageHost.Get<ContextMenuStrip>(h, "menu").Items.OfType<ToolStripMenuItem>()
                     .SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == "BPM_GROUPWARE");
-                WhenForm(f => f.Controls.ContainsKey("state"), f =>
+                PageHost.WhenDialog<Form>(f =>
                 {
                     state = f.Controls["state"].Text;
                     f.Close();
-                });
+                }, f => f.Controls.ContainsKey("state"));
                 entry.PerformClick();
                 Application.DoEvents();
             });

@@ -102,13 +102,13 @@ namespace Tests
         }
 
         // Acts on the next modal form that opens (as a user answering a dialog), from a timer started before the call.
-        public static void WhenDialog<T>(Action<T> act) where T : Form
+        public static void WhenDialog<T>(Action<T> act, Func<T, bool> match = null) where T : Form
         {
             Timer timer = new Timer { Interval = 50 };
             DateTime end = DateTime.Now.AddSeconds(20);
             timer.Tick += delegate
             {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (match == null || match(f)));
                 if (form == null && DateTime.Now < end)
                     return;
                 timer.Stop();
