@@ -503,7 +503,7 @@ namespace Selneza.Asp.Pages.Common.BPM
             DataTable codes = Database.CodeHelp(helpId, null, CommonData.Co);
             foreach (DataRow r in codes.Rows)
             {
-                string nm = CommonData.Lang == "KOR" || CommonData.Str(r["NAMEK"]) == "" ? CommonData.Str(r["NAME"]) : CommonData.Str(r["NAMEK"]);
+                string nm = CommonData.Name(r, "NAME");
                 box.Items.Add(new CodeItem(CommonData.Str(r["CODE"]), nm));
             }
             box.SelectedIndex = 0;

@@ -53,7 +53,7 @@ namespace Selneza.Asp.Pages.Common.BPM
         {
             string nb = CommonData.Str(m_grid[row, m_keyCol]);
             DataTable docs = Database.Table("GW_DOC");
-            string prefix = "GW" + DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+            string prefix = "GW" + Database.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
             int seq = CommonData.Rows("GW_DOC").Count(r => CommonData.Str(r["APPRO_KEY"]).StartsWith(prefix)) + 1;
             string key = prefix + seq.ToString("0000", CultureInfo.InvariantCulture);
             DataRow doc = docs.NewRow();

@@ -15,8 +15,7 @@ namespace Selneza.Asp.Pages.Common
     internal static class CommonData
     {
         public static string Co { get { return IGlobal.InfoCompany.CompanyCode; } }
-        public static string Lang { get { return IGlobal.GlobalConfig.CApplication.Language; } }
-        public static string CL(string name) { return Lang == "KOR" ? name : name + "K"; }
+        public static string CL(string name) { return IGlobal.GlobalConfig.CApplication.CL(name); }
 
         public static string Str(object value)
         {
@@ -46,21 +45,7 @@ namespace Selneza.Asp.Pages.Common
         // Rows of a server table for the signed-in company whose columns equal the given values (col1, val1, col2, val2, ...).
         public static List<DataRow> Rows(string table, params object[] colValues)
         {
-            DataTable t = Database.Table(table);
-            List<DataRow> list = new List<DataRow>();
-            if (t == null) return list;
-            foreach (DataRow r in t.Rows)
-            {
-                if (r.RowState == DataRowState.Deleted) continue;
-                if (t.Columns.Contains("CO_CD") && Str(r["CO_CD"]) != Co) continue;
-                bool ok = true;
-                for (int i = 0; i + 1 < colValues.Length && ok; i += 2)
-                {
-                    ok = Str(r[(string)colValues[i]]) == Str(colValues[i + 1]);
-                }
-                if (ok) list.Add(r);
-            }
-            return list;
+            return Database.Rows(table, Co, colValues.Select(Str).ToArray()).ToList();
         }
 
         public static DataRow First(string table, params object[] colValues)

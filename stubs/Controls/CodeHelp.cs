@@ -97,16 +97,13 @@ namespace Selneza.Asp.Windows.BpControls
             if (rows == null || rows.Length == 0)
                 return CODEHELP_RESULT.Cancel;
             CodeValues = rows.Select(r => r["CODE"].ToString()).ToArray();
-            CodeNames = rows.Select(r => r[CodeLookup.NameColumn].ToString()).ToArray();
+            CodeNames = rows.Select(r => r[IGlobal.GlobalConfig.CApplication.CL("NAME")].ToString()).ToArray();
             return CODEHELP_RESULT.OK;
         }
     }
 
     internal static class CodeLookup
     {
-        // The name in the signed-in language (NAMEK is the second language's).
-        internal static string NameColumn { get { return IGlobal.GlobalConfig.CApplication.Language == "KOR" ? "NAME" : "NAMEK"; } }
-
         internal static DataTable Load(CODEHELP_DEF helpId, string code2)
         {
             return Stubs.Server.Database.CodeHelp(helpId.ToString(), code2, IGlobal.InfoCompany.CompanyCode);

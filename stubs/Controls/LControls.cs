@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
+using Selneza.Asp.Windows.Base;
 using Selneza.BCL.Windows.Controls;
 
 namespace Selneza.Asp.Windows.BpControls
@@ -470,7 +471,7 @@ namespace Selneza.Asp.Windows.BpControls
         private void Fill(DataRow[] rows)
         {
             AControl.Text = string.Join("|", rows.Select(r => r["CODE"].ToString()));
-            CControlText = string.Join("|", rows.Select(r => r[CodeLookup.NameColumn].ToString()));
+            CControlText = string.Join("|", rows.Select(r => r[IGlobal.GlobalConfig.CApplication.CL("NAME")].ToString()));
         }
 
         private void RaiseHelpOk()

@@ -49,6 +49,9 @@ namespace Selneza.Asp.Windows.Base
     {
         public string Language { get; set; } = "";
         public string CCode { get; internal set; } = "";
+
+        // The column of a name in the signed-in language: X for Korean, XK for the second language.
+        internal string CL(string name) { return Language == "KOR" ? name : name + "K"; }
     }
 
     public class InfoCompanyInfo

@@ -44,7 +44,7 @@ namespace Selneza.Asp.Windows.Forms
 
         public string CL(string columnName)
         {
-            return IGlobal.GlobalConfig.CApplication.Language == "KOR" ? columnName : columnName + "K";
+            return IGlobal.GlobalConfig.CApplication.CL(columnName);
         }
 
         public void SetGrid(params Control[] grids)

@@ -158,20 +158,21 @@ namespace Stubs.Server
             return t.Rows.Cast<DataRow>().Where(r => (!byCo || S(r["CO_CD"]) == co) && (group == null || S(r["FIELD_CD"]) == group));
         }
 
-        private static IEnumerable<DataRow> Rows(string table, string co)
+        // rows of a company whose columns equal the given values (col1, val1, col2, val2, ...)
+        internal static IEnumerable<DataRow> Rows(string table, string co, params string[] kv)
         {
             string[] tg = table.Split(':');
-            return Master(tg[0], co, tg.Length > 1 ? tg[1] : null);
+            return Master(tg[0], co, tg.Length > 1 ? tg[1] : null).Where(r =>
+            {
+                for (int i = 0; i + 1 < kv.Length; i += 2)
+                    if (S(r[kv[i]]) != kv[i + 1]) return false;
+                return true;
+            });
         }
 
         private static DataRow Find(string table, string co, params string[] kv)
         {
-            return Rows(table, co).FirstOrDefault(r =>
-            {
-                for (int i = 0; i < kv.Length; i += 2)
-                    if (S(r[kv[i]]) != kv[i + 1]) return false;
-                return true;
-            });
+            return Rows(table, co, kv).FirstOrDefault();
         }
 
         // result table from "COL COL:d": string columns, ":d" decimal

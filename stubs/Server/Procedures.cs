@@ -127,7 +127,7 @@ namespace Stubs.Server
         private static string NewReqrNb(string co, string typed, string date)
         {
             if (typed != "" && typed.Length <= 12 && Header(co, typed) == null) return typed;
-            string prefix = "PA" + (date.Length == 8 ? date.Substring(2, 6) : DateTime.Today.ToString("yyMMdd"));
+            string prefix = "PA" + (date.Length == 8 ? date.Substring(2, 6) : Today.ToString("yyMMdd"));
             int n = Rows("LPURREQ_RLSE", co).Select(x => S(x["REQR_NB"])).Where(x => x.Length == 12 && x.StartsWith(prefix))
                 .Select(x => { int k; return int.TryParse(x.Substring(8), out k) ? k : 0; }).DefaultIfEmpty(0).Max();
             string nb;
