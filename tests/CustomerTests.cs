@@ -112,102 +112,97 @@ namespace Tests
             }
         }
 
-        [Fact]
-        public void ProjectBomLinesComeIntoTheRequisitionAtTheVendorPrice()
+        // The purchase check stays in force: only these tests buy service pack SJ, and give it back at the end.
+        static void WithProjectBomPurchased(Action<MainFrame> act)
         {
             try
             {
                 using (MainFrame frame = PageHost.Open(null, () => Functions.SetServicePackPurchased("SJ", true)))
                 {
-                    var H = PageHost.Grid(frame, "_flex_H");
-                    var D = PageHost.Grid(frame, "_flex_D");
-                    PageHost.Toolbar(frame, "Search");
-                    H.Select(H.Rows.Fixed + 1, "REQR_DT");
-                    D.Select(D.Rows.Count - 1, "ITEM_CD");
-                    PageHost.WhenDialog<PMA0510_BOM_MSM_HelpDlg>(d =>
-                    {
-                        PageHost.Get<L_Text_Button_Text>(d, "oPJT_CD").AControlText = "P001";
-                        PageHost.ClickButton(d, "btnSearch");
-                        var bom = PageHost.Get<FlexGrid>(d, "_flex");
-                        bom[1, "S"] = bom[3, "S"] = true;
-                        PageHost.ClickButton(d, "btnApply");
-                    });
-                    Assert.True(PageHost.Get<Control>(frame.Page, "btn_BOM_MSM").Visible);
-                    PageHost.Custom(frame, "btn_BOM_MSM");
-                    Assert.Equal(new[] { "I005", "I004", "I001" }, new[] { 1, 2, 3 }.Select(i => D[i, "ITEM_CD"].ToString()));
-                    Assert.Equal(4m, Convert.ToDecimal(D[3, "SUNGIN_QT"]));
-                    Assert.Equal(380m, Convert.ToDecimal(D[3, "REQG_AM"]));
-                    Assert.Empty(IGlobal.IMFrame.Messages);
+                    act(frame);
                 }
             }
             finally
             {
                 Functions.SetServicePackPurchased("SJ", false);
             }
+        }
+
+        [Fact]
+        public void ProjectBomLinesComeIntoTheRequisitionAtTheVendorPrice()
+        {
+            WithProjectBomPurchased(frame =>
+            {
+                var H = PageHost.Grid(frame, "_flex_H");
+                var D = PageHost.Grid(frame, "_flex_D");
+                PageHost.Toolbar(frame, "Search");
+                H.Select(H.Rows.Fixed + 1, "REQR_DT");
+                D.Select(D.Rows.Count - 1, "ITEM_CD");
+                PageHost.WhenDialog<PMA0510_BOM_MSM_HelpDlg>(d =>
+                {
+                    PageHost.Get<L_Text_Button_Text>(d, "oPJT_CD").AControlText = "P001";
+                    PageHost.ClickButton(d, "btnSearch");
+                    var bom = PageHost.Get<FlexGrid>(d, "_flex");
+                    bom[1, "S"] = bom[3, "S"] = true;
+                    PageHost.ClickButton(d, "btnApply");
+                });
+                Assert.True(PageHost.Get<Control>(frame.Page, "btn_BOM_MSM").Visible);
+                PageHost.Custom(frame, "btn_BOM_MSM");
+                Assert.Equal(new[] { "I005", "I004", "I001" }, new[] { 1, 2, 3 }.Select(i => D[i, "ITEM_CD"].ToString()));
+                Assert.Equal(4m, Convert.ToDecimal(D[3, "SUNGIN_QT"]));
+                Assert.Equal(380m, Convert.ToDecimal(D[3, "REQG_AM"]));
+                Assert.Empty(IGlobal.IMFrame.Messages);
+            });
         }
 
         [Fact]
         public void ProjectBomIsRefusedBeforeASearchAboveTheLastLineAndWithNothingChosen()
         {
-            try
+            WithProjectBomPurchased(frame =>
             {
-                using (MainFrame frame = PageHost.Open(null, () => Functions.SetServicePackPurchased("SJ", true)))
-                {
-                    var D = PageHost.Grid(frame, "_flex_D");
-                    PageHost.Answer(DialogResult.OK, DialogResult.OK, DialogResult.OK);
-                    PageHost.Custom(frame, "btn_BOM_MSM");
-                    PageHost.Toolbar(frame, "Search");
-                    PageHost.Grid(frame, "_flex_H").Select(2, "REQR_DT");
-                    D.Select(1, "ITEM_CD");
-                    PageHost.Custom(frame, "btn_BOM_MSM");
-                    D.Select(2, "ITEM_CD");
-                    PageHost.WhenDialog<PMA0510_BOM_MSM_HelpDlg>(d => PageHost.ClickButton(d, "btnApply"));
-                    PageHost.Custom(frame, "btn_BOM_MSM");
-                    Assert.Equal(new[] { "조회 후 PJT BOM을 실행하십시오.", "품목내역의 최하단에서만 적용할 수 있습니다.", "선택된 자료가 없습니다." }, IGlobal.IMFrame.Messages);
-                    Assert.Equal(2, D.RowCount);
-                }
-            }
-            finally
-            {
-                Functions.SetServicePackPurchased("SJ", false);
-            }
+                var D = PageHost.Grid(frame, "_flex_D");
+                PageHost.Answer(DialogResult.OK, DialogResult.OK, DialogResult.OK);
+                PageHost.Custom(frame, "btn_BOM_MSM");
+                PageHost.Toolbar(frame, "Search");
+                PageHost.Grid(frame, "_flex_H").Select(2, "REQR_DT");
+                D.Select(1, "ITEM_CD");
+                PageHost.Custom(frame, "btn_BOM_MSM");
+                D.Select(2, "ITEM_CD");
+                PageHost.WhenDialog<PMA0510_BOM_MSM_HelpDlg>(d => PageHost.ClickButton(d, "btnApply"));
+                PageHost.Custom(frame, "btn_BOM_MSM");
+                Assert.Equal(new[] { "조회 후 PJT BOM을 실행하십시오.", "품목내역의 최하단에서만 적용할 수 있습니다.", "선택된 자료가 없습니다." }, IGlobal.IMFrame.Messages);
+                Assert.Equal(2, D.RowCount);
+            });
         }
 
         [Fact]
         public void ProjectBomForANewRequisitionInsertsOneRequisitionPerVendorAndSearchesAgain()
         {
-            try
+            WithProjectBomPurchased(frame =>
             {
-                using (MainFrame frame = PageHost.Open(null, () => Functions.SetServicePackPurchased("SJ", true)))
+                var H = PageHost.Grid(frame, "_flex_H");
+                PageHost.Toolbar(frame, "Search");
+                H.Select(H.Rows.Count - 1, "REQR_DT");
+                var D = PageHost.Grid(frame, "_flex_D");
+                D.Focus();
+                PageHost.Key(D, Keys.Down);
+                PageHost.WhenDialog<PMA0510_BOM_MSM_HelpDlg>(d =>
                 {
-                    var H = PageHost.Grid(frame, "_flex_H");
-                    PageHost.Toolbar(frame, "Search");
-                    H.Select(H.Rows.Count - 1, "REQR_DT");
-                    var D = PageHost.Grid(frame, "_flex_D");
-                    D.Focus();
-                    PageHost.Key(D, Keys.Down);
-                    PageHost.WhenDialog<PMA0510_BOM_MSM_HelpDlg>(d =>
-                    {
-                        PageHost.Get<L_Text_Button_Text>(d, "oPJT_CD").AControlText = "P001";
-                        PageHost.Get<L_Text>(d, "oLEVEL_CD").AControlText = "0";
-                        PageHost.Get<L_Text_Button_Text>(d, "oREQEMP_CD").AControlText = "E002";
-                        PageHost.ClickButton(d, "btnSearch");
-                        var bom = PageHost.Get<FlexGrid>(d, "_flex");
-                        for (int i = 1; i < bom.Rows.Count; i++) bom[i, "S"] = true;
-                        PageHost.ClickButton(d, "btnApply");
-                    });
-                    PageHost.Custom(frame, "btn_BOM_MSM");
-                    var made = Database.Table("LPURREQ_RLSE").Rows.Cast<DataRow>().Where(h => h["REQR_DT"].ToString() == Database.Today.ToString("yyyyMMdd")).ToList();
-                    Assert.Equal(new[] { "T001", "T002", "T003" }, made.Select(h => h["TR_CD"].ToString()));
-                    Assert.Equal(5, Database.Table("LPURREQ_RLSE_D").Rows.Cast<DataRow>().Count(l => made.Any(h => h["REQR_NB"].Equals(l["REQR_NB"]))));
-                    Assert.Equal(6, H.RowCount);
-                    Assert.Empty(IGlobal.IMFrame.Messages);
-                }
-            }
-            finally
-            {
-                Functions.SetServicePackPurchased("SJ", false);
-            }
+                    PageHost.Get<L_Text_Button_Text>(d, "oPJT_CD").AControlText = "P001";
+                    PageHost.Get<L_Text>(d, "oLEVEL_CD").AControlText = "0";
+                    PageHost.Get<L_Text_Button_Text>(d, "oREQEMP_CD").AControlText = "E002";
+                    PageHost.ClickButton(d, "btnSearch");
+                    var bom = PageHost.Get<FlexGrid>(d, "_flex");
+                    for (int i = 1; i < bom.Rows.Count; i++) bom[i, "S"] = true;
+                    PageHost.ClickButton(d, "btnApply");
+                });
+                PageHost.Custom(frame, "btn_BOM_MSM");
+                var made = Database.Table("LPURREQ_RLSE").Rows.Cast<DataRow>().Where(h => h["REQR_DT"].ToString() == Database.Today.ToString("yyyyMMdd")).ToList();
+                Assert.Equal(new[] { "T001", "T002", "T003" }, made.Select(h => h["TR_CD"].ToString()));
+                Assert.Equal(5, Database.Table("LPURREQ_RLSE_D").Rows.Cast<DataRow>().Count(l => made.Any(h => h["REQR_NB"].Equals(l["REQR_NB"]))));
+                Assert.Equal(6, H.RowCount);
+                Assert.Empty(IGlobal.IMFrame.Messages);
+            });
         }
 
         [Fact]

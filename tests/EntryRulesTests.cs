@@ -17,24 +17,7 @@ namespace Tests
     // Entry of headers and lines: code helps, price types and prices, the line and header rules, the line form, keys.
     public class EntryRulesTests
     {
-        static readonly string Today = Database.Today.ToString("yyyyMMdd");
-
-        // A header on the search's blank row, as a user types it; returns its row.
-        static int EnterHeader(MainFrame frame, string vendor)
-        {
-            PageHost.Toolbar(frame, "Search");
-            FlexGrid h = PageHost.Grid(frame, "_flex_H");
-            int r = h.Rows.Count - 1;
-            h.Select(r, "REQR_DT");
-            PageHost.Key(h, Keys.Enter);
-            PageHost.Edit(h, r, "REQODR_FG", "1");
-            if (vendor != null)
-                PageHost.Edit(h, r, "ATTR_NM", vendor);
-            PageHost.Edit(h, r, "VAT_FG", "0");
-            PageHost.Edit(h, r, "REQEMP_NM", "E001");
-            PageHost.Edit(h, r, "SUNGIN_YN", "0");
-            return r;
-        }
+        static string Today { get { return Database.Today.ToString("yyyyMMdd"); } }
 
         static void Pick(Form dialog, string filter, string okButton)
         {
@@ -60,7 +43,7 @@ namespace Tests
             using (MainFrame frame = PageHost.Open())
             {
                 FlexGrid h = PageHost.Grid(frame, "_flex_H"), d = PageHost.Grid(frame, "_flex_D");
-                int r = EnterHeader(frame, null);
+                int r = PageHost.EnterHeader(frame, "1", null, "E001");
                 h.Select(r, "ATTR_NM");
                 PageHost.WhenDialog<CustomHelpDialog>(f => Pick(f, "T001", "btnOK"));
                 PageHost.Key(h, Keys.F3);
@@ -99,7 +82,7 @@ namespace Tests
             {
                 AddPrice("I001", "T001", "02", 92m);
                 FlexGrid d = PageHost.Grid(frame, "_flex_D");
-                EnterHeader(frame, "T001");
+                PageHost.EnterHeader(frame, "1", "T001", "E001");
                 d.Focus();
                 PageHost.Key(d, Keys.Down);
                 int l = d.Rows.Fixed;
@@ -123,7 +106,7 @@ namespace Tests
                 DataRow earlier = lines.Rows.Cast<DataRow>().First(x => x["ITEM_CD"].ToString() == "I001");
                 earlier["REQ_UM"] = 97m;
                 FlexGrid d = PageHost.Grid(frame, "_flex_D");
-                EnterHeader(frame, "T001");
+                PageHost.EnterHeader(frame, "1", "T001", "E001");
                 d.Focus();
                 PageHost.Key(d, Keys.Down);
                 int l = d.Rows.Fixed;
@@ -329,7 +312,7 @@ namespace Tests
             using (MainFrame frame = PageHost.Open("S0917"))
             {
                 FlexGrid h = PageHost.Grid(frame, "_flex_H"), d = PageHost.Grid(frame, "_flex_D");
-                int r = EnterHeader(frame, "T001"), l = d.Rows.Fixed;
+                int r = PageHost.EnterHeader(frame, "1", "T001", "E001"), l = d.Rows.Fixed;
                 d.Focus();
                 PageHost.Key(d, Keys.Down);
                 PageHost.Edit(d, l, "ITEM_CD", "I001");

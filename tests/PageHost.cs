@@ -95,6 +95,23 @@ namespace Tests
             Application.DoEvents();
         }
 
+        // A header on the search's blank row, as a user types it; returns its row.
+        public static int EnterHeader(MainFrame frame, string type, string vendor, string requester)
+        {
+            Toolbar(frame, "Search");
+            FlexGrid h = Grid(frame, "_flex_H");
+            int r = h.Rows.Count - 1;
+            h.Select(r, "REQR_DT");
+            Key(h, Keys.Enter);
+            Edit(h, r, "REQODR_FG", type);
+            if (vendor != null)
+                Edit(h, r, "ATTR_NM", vendor);
+            Edit(h, r, "VAT_FG", "0");
+            Edit(h, r, "REQEMP_NM", requester);
+            Edit(h, r, "SUNGIN_YN", "0");
+            return r;
+        }
+
         public static void Answer(params DialogResult[] answers)
         {
             foreach (DialogResult a in answers)

@@ -40,17 +40,9 @@ namespace Tests
         {
             using (MainFrame frame = PageHost.Open())
             {
-                PageHost.Toolbar(frame, "Search");
                 FlexGrid h = PageHost.Grid(frame, "_flex_H"), d = PageHost.Grid(frame, "_flex_D");
-                int r = h.Rows.Count - 1;
+                int r = PageHost.EnterHeader(frame, "1", "T001", "E002");
                 string today = Database.Today.ToString("yyyyMMdd");
-                h.Select(r, "REQR_DT");
-                PageHost.Key(h, Keys.Enter);
-                PageHost.Edit(h, r, "REQODR_FG", "1");
-                PageHost.Edit(h, r, "ATTR_NM", "T001");
-                PageHost.Edit(h, r, "VAT_FG", "0");
-                PageHost.Edit(h, r, "REQEMP_NM", "E002");
-                PageHost.Edit(h, r, "SUNGIN_YN", "0");
                 Assert.Equal(today, h[r, "REQR_DT"].ToString());
                 Assert.Equal("KRW", h[r, "EXCH_CD"].ToString());
                 Assert.Equal("0", h[r, "PO_FG"].ToString());
@@ -253,15 +245,8 @@ namespace Tests
         {
             using (MainFrame frame = PageHost.Open())
             {
-                PageHost.Toolbar(frame, "Search");
                 FlexGrid h = PageHost.Grid(frame, "_flex_H"), d = PageHost.Grid(frame, "_flex_D");
-                int r = h.Rows.Count - 1;
-                h.Select(r, "REQR_DT");
-                PageHost.Key(h, Keys.Enter);
-                PageHost.Edit(h, r, "REQODR_FG", "2");
-                PageHost.Edit(h, r, "VAT_FG", "0");
-                PageHost.Edit(h, r, "REQEMP_NM", "E001");
-                PageHost.Edit(h, r, "SUNGIN_YN", "0");
+                int r = PageHost.EnterHeader(frame, "2", null, "E001");
                 d.Focus();
                 PageHost.Key(d, Keys.Down);
                 int l = d.Rows.Fixed;
