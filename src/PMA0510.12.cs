@@ -401,6 +401,18 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 
                         bpmMenu = new ToolStripMenuItem();
                         bpmMenu.Click += new EventHandler(_flex_ContextMenuClick);
+                        bpmMenu.Name = "BPM_PROGRESS_BEFORE";
+                        bpmMenu.Text = LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1469, "BEFORE 이력");
+                        menu.DropDownItems.Add(bpmMenu);
+
+                        bpmMenu = new ToolStripMenuItem();
+                        bpmMenu.Click += new EventHandler(_flex_ContextMenuClick);
+                        bpmMenu.Name = "BPM_PROGRESS_AFTER";
+                        bpmMenu.Text = LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1470, "AFTER 이력");
+                        menu.DropDownItems.Add(bpmMenu);
+
+                        bpmMenu = new ToolStripMenuItem();
+                        bpmMenu.Click += new EventHandler(_flex_ContextMenuClick);
                         bpmMenu.Name = "BPM_WH_LC_INVENTORY";
                         bpmMenu.Text = LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1296, "재고 확인(장소별상세)");
                         menu.DropDownItems.Add(bpmMenu);

@@ -54,6 +54,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             this.l_Base2 = new Selneza.Asp.Windows.BpControls.L_Base();
             this.btn_JAEGO = new Selneza.Asp.Windows.Base.TitleBar.ButtonVS();
             this._btnGroupware = new Selneza.Asp.Windows.Base.TitleBar.ButtonVS();
+            this.btn_Progress = new Selneza.Asp.Windows.Base.TitleBar.ButtonVS();
             this.btn_EST_38463 = new Selneza.Asp.Windows.Base.TitleBar.ButtonVS();
             this.btn_BOM_MSM = new Selneza.Asp.Windows.Base.TitleBar.ButtonVS();
             this.btnSWC1 = new Selneza.Asp.Windows.Base.TitleBar.ButtonVS();
@@ -1938,6 +1939,14 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             this._btnGroupware.Name = "_btnGroupware";
             this._btnGroupware.Text = Selneza.Asp.Pages.Common.LangUtil.GetLangString(Selneza.Asp.Windows.Base.IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1193, "전자결재");
             // 
+            // btn_Progress
+            // 
+            this.btn_Progress.EnabledPullDownAutoChecked = true;
+            this.btn_Progress.EnabledPullDownChecked = false;
+            this.btn_Progress.EnabledPullDownMultiChecked = false;
+            this.btn_Progress.Name = "btn_Progress";
+            this.btn_Progress.Text = Selneza.Asp.Pages.Common.LangUtil.GetLangString(Selneza.Asp.Windows.Base.IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1471, "기안진행상황");
+            // 
             // btn_EST_38463
             // 
             this.btn_EST_38463.EnabledPullDownAutoChecked = true;
@@ -2161,7 +2170,8 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             this.btn_PMA0510_GET_LPUR_REQ_Form,
             this.btnFG,
             this.btn_JAEGO,
-            this._btnGroupware});
+            this._btnGroupware,
+            this.btn_Progress});
             this.Name = "PMA0510";
             this._MainArea.ResumeLayout(false);
             this.oneGridItem1.ResumeLayout(false);

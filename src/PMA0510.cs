@@ -182,6 +182,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
         private OneGridItem oneGridItem8;
         private L_Text_Text oD_ITEMSET_CD;
         private TitleBar.ButtonVS _btnGroupware;
+        private TitleBar.ButtonVS btn_Progress;
         private TitleBar.ButtonVS btn_EST_38463;
         private TitleBar.ButtonVS btn_BOM_MSM;
         private TitleBar.ButtonVS btnTELRELOR1;
@@ -308,6 +309,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             // The groupware button is shown only when the groupware file is present.
             m_bIsGroupware = bpGroupware.isGroupwareFile;
             _btnGroupware.Visible = m_bIsGroupware;
+            btn_Progress.Visible = m_bIsGroupware;
 
             // 결재아이디및결재상태표시 유무(시스템환경설정)
             m_bIsMgmApp = ((object[])bpFunction.Get_COMMON_BPM_GET_SL_CFG_VALUE_FG("PA"))[0].ToString() == "1" ? true : false;

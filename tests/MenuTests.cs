@@ -112,6 +112,41 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void HistoryShowsTheRequestLineBeforeAndTheOrderLinesAfterASavedLine()
+        {
+            using (MainFrame frame = ApplyTests.OpenSearched())
+            {
+                PageHost.Grid(frame, "_flex_H").Select(1, "REQR_DT");
+                FlexGrid D = PageHost.Grid(frame, "_flex_D");
+                string lines = null;
+                Action<Form> read = f =>
+                {
+                    lines = string.Join(" | ", ((DataGridView)f.Controls.Find("grid", true)[0]).Rows.Cast<DataGridViewRow>()
+                        .Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue))));
+                    f.Close();
+                };
+                Open(D, 1, "ITEM_CD", "BPM_PROGRESS_BEFORE", read);
+                Assert.Equal("20261201 R2612001 1 1,000", lines);
+                Assert.Equal("AFTER 이력 / 미발주수량 : 0", Open(D, 1, "ITEM_CD", "BPM_PROGRESS_AFTER", read));
+                Assert.Equal("20261210 PO2612100001 1 400", lines);
+            }
+        }
+
+        [Fact]
+        public void HistoryIsRefusedOnALineNotFromARequestOrNotSaved()
+        {
+            FlexGrid D;
+            using (MainFrame frame = OpenOnRow2(out D))
+            {
+                PageHost.Answer(DialogResult.OK, DialogResult.OK);
+                PageHost.MenuItem(D, 2, "ITEM_CD", "BPM_PROGRESS_BEFORE").PerformClick();
+                PageHost.MenuItem(D, 2, "ITEM_CD", "BPM_PROGRESS_AFTER").PerformClick();
+                Assert.Equal(new[] { "BEFORE 이력 정보를 조회할 수 없습니다.", "저장된 값만 이력정보를 조회할 수 있습니다." },
+                    IGlobal.IMFrame.Messages.Select(m => m.Split('\n').Last()));
+            }
+        }
+
         // Row 2 (PA2612050001, not approved): line 1 I005 from request R2612002, line 2 blank.
         static MainFrame OpenOnRow2(out FlexGrid D)
         {

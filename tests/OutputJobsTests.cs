@@ -231,6 +231,7 @@ namespace Tests
         public void GroupwareSendsTheSavedRequisitionAndLocksIt()
         {
             string state = null;
+            string[] progress = null;
             string html = Groupware(null, frame =>
             {
                 Assert.True(PageHost.Get<Control>(frame.Page, "_btnGroupware").Visible);
@@ -254,10 +255,19 @@ namespace Tests
                 }, f => f.Controls.ContainsKey("state"));
                 entry.PerformClick();
                 Application.DoEvents();
+
+                PageHost.WhenDialog<Selneza.Asp.Pages.Common.BPM.BPM_MENU_PROGRESS>(f =>
+                {
+                    progress = ((DataGridView)f.Controls["grid"]).Rows.Cast<DataGridViewRow>()
+                        .Select(r => r.Cells[0].Value + " " + r.Cells[1].Value + " " + r.Cells[3].Value).ToArray();
+                    f.Close();
+                });
+                PageHost.Custom(frame, "btn_Progress");
             });
             Assert.Contains(Open, html);
             Assert.Contains("<td width=11% height='20' class='font'><div align='left'>I005</div></td>", html);
             Assert.EndsWith("31000011  결재중", state);
+            Assert.Equal(new[] { "GW202612020001 PA2612020001 결재완료", "GW202612130001 PA2612050001 결재중" }, progress);
         }
 
         [Fact]

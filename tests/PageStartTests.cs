@@ -36,6 +36,7 @@ namespace Tests
                 PageHost.Key(header, Keys.Down);
                 Assert.Equal(1, header.RowCount);
                 Assert.Equal("1000", header[header.Rows.Fixed, "CO_CD"].ToString());
+                Assert.False(PageHost.Get<Control>(frame.Page, "btn_Progress").Visible);
                 Assert.Empty(IGlobal.IMFrame.Messages);
             }
         }
