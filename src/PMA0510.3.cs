@@ -348,8 +348,8 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                     this._flex_D[iSelectedRow, "PREQ_QT"] = BPM_Empty.EmptyToZero(drItem["ITEM_QT"]); //청구수량
                                     this._flex_D[iSelectedRow, "SUNGIN_QT"] = BPM_Empty.EmptyToZero(drItem["ITEM_QT"]); //승인수량
                                     this._flex_D[iSelectedRow, "REQ_UM"] = dUM_CR;
-                                    // The project is reassigned on every item, so the header ends
-                                    // up showing the dialog's selected project.
+                                    // The project goes through the line form into the current
+                                    // line, so each applied line carries the selected project.
                                     this.oD_PJT_CD.AControlText = dlghelp.SelectedPjt[0];
                                     this.oD_PJT_CD.CControlText = dlghelp.SelectedPjt[1];
 

@@ -151,6 +151,7 @@ namespace Tests
                 Assert.Equal(new[] { "I005", "I004", "I001" }, new[] { 1, 2, 3 }.Select(i => D[i, "ITEM_CD"].ToString()));
                 Assert.Equal(4m, Convert.ToDecimal(D[3, "SUNGIN_QT"]));
                 Assert.Equal(380m, Convert.ToDecimal(D[3, "REQG_AM"]));
+                Assert.Equal(new[] { "P001", "P001" }, new[] { 2, 3 }.Select(i => D[i, "PJT_CD"].ToString()));
                 Assert.Empty(IGlobal.IMFrame.Messages);
             });
         }
@@ -327,10 +328,11 @@ namespace Tests
             {
                 PageHost.Edit(D, 1, "PREQ_QT", "10");
                 var project = PageHost.Get<L_Text_Button_Text>(frame.Page, "oD_PJT_CD");
-                D[1, "PJT_CD"] = project.AControlText = "P001";
+                project.AControlText = "P001";
                 PageHost.Answer(DialogResult.OK, DialogResult.OK);
                 PageHost.Call(frame.Page, "oneGrid2_BeforeItemFocusChange", null, new ItemFocusEventArgs(project, KeyDirectionEnums.Tab));
-                Assert.Equal("", project.AControlText);
+                Assert.Equal(new[] { "", "" }, new[] { project.AControlText, D[1, "PJT_CD"].ToString() });
+                project.AControlText = "P001";
                 H.Select(1, "REQR_DT");
                 Assert.Equal(2, H.Row);
                 Assert.Equal(2, IGlobal.IMFrame.Messages.Count);

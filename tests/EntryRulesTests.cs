@@ -204,6 +204,7 @@ namespace Tests
                     Assert.Equal(0xE6E6E6, shot.GetPixel(cell.Right - 4, cell.Bottom - 4).ToArgb() & 0xFFFFFF);
                 }
                 Assert.Equal(2, d.RowCount);
+                Assert.False(d.StartEditing(d.Rows.Fixed, d.Cols["DUE_DT"].Index));
 
                 h.Select(r + 1, "REQR_DT");
                 PageHost.Edit(h, r + 1, "SUNGIN_YN", "1");
@@ -215,7 +216,7 @@ namespace Tests
             }
         }
 
-        // J30: the line form shows the current line and writes back into it; a line from a purchase request keeps its project.
+        // J30: the line form shows the current line and writes back into it (a remark left with Tab too); a line from a purchase request keeps its project.
         [Fact]
         public void TheLineFormShowsTheCurrentLineAndWritesIntoIt()
         {
@@ -236,6 +237,14 @@ namespace Tests
                 PageHost.Call(PageHost.Get<Control>(mgmt, "helpButton"), "OnClick", EventArgs.Empty);
                 Assert.Equal("100", d[l, "MGMT_CD"]);
                 Assert.Equal(CHECK_STATE.Modified, d.GetCheckState(l));
+                TextBox remark = PageHost.Get<L_Text>(frame.Page, "oD_REMARK_DC").AControl;
+                remark.Focus();
+                remark.Text = "긴급";
+                PageHost.Call(remark, "ProcessDialogKey", Keys.Tab);   // 비고 is the form's last box: Tab goes to the next line
+                PageHost.Toolbar(frame, "Save");
+                PageHost.Toolbar(frame, "Search");
+                h.Select(h.Rows.Fixed + 1, "REQR_DT");
+                Assert.Equal(new[] { "긴급", "" }, new[] { l, l + 1 }.Select(i => d[i, "REMARK_DC"].ToString()));
 
                 L_Text_Button_Text project = PageHost.Get<L_Text_Button_Text>(frame.Page, "oD_PJT_CD");
                 Assert.False(project.Enabled);

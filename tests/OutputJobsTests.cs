@@ -186,9 +186,21 @@ namespace Tests
                     FlexGrid g = PageHost.Get<FlexGrid>(f, "_flex");
                     PageHost.Edit(g, 2, "REQODR_NM", "외주 구매");
                     PageHost.Key(g, Keys.Up);
+                    g.StartEditing(3, g.Cols["REQODR_NM"].Index);   // typed, no Enter: the click on 확인 takes the focus
+                    g.Editor.Text = "긴급 구매";
+                    PageHost.Get<Control>(f, "_btnOK").Focus();
                     PageHost.ClickButton(f, "_btnOK");
                 });
                 PageHost.Custom(frame, "btnFG");
+                string[] names = null;
+                PageHost.WhenDialog<PMA0510_RLSE_FG>(f =>
+                {
+                    FlexGrid g = PageHost.Get<FlexGrid>(f, "_flex");
+                    names = Enumerable.Range(g.Rows.Fixed, g.RowCount).Select(r => g[r, "REQODR_NM"].ToString()).ToArray();
+                    PageHost.ClickButton(f, "_btnOK");
+                });
+                PageHost.Custom(frame, "btnFG");
+                Assert.Contains("긴급 구매", names);
             }
             using (MainFrame again = new MainFrame())
             {

@@ -88,7 +88,7 @@ namespace Selneza.Asp.Windows.BpControls
         public virtual string AControlText
         {
             get { return ABox == null ? "" : ABox.Text; }
-            set { if (ABox != null) ABox.Text = value ?? ""; }
+            set { if (ABox != null) ABox.Text = value ?? ""; PageSet(); }
         }
 
         public bool AControlReadOnly
@@ -249,17 +249,28 @@ namespace Selneza.Asp.Windows.BpControls
             return x + width;
         }
 
-        // A box edited by the user is committed when it is validated (focus leaves it).
+        // A box edited by the user is committed when it is validated (focus leaves it), or earlier by its panel.
         protected void WatchBox(Control box)
         {
             box.TextChanged += delegate { if (!loading && box.ContainsFocus) dirty = true; };
-            box.Validated += delegate
-            {
-                if (!dirty)
-                    return;
-                dirty = false;
-                OnUserCommit();
-            };
+            box.Validated += delegate { CommitEdit(); };
+        }
+
+        internal void CommitEdit()
+        {
+            if (!dirty)
+                return;
+            dirty = false;
+            OnUserCommit();
+        }
+
+        // A value that the page puts into a box is committed at once, as the user's edit is.
+        protected void PageSet()
+        {
+            if (loading)
+                return;
+            dirty = false;
+            RaiseCommitted();
         }
 
         protected void ClearEditing()
@@ -373,7 +384,7 @@ namespace Selneza.Asp.Windows.BpControls
         public string CControlText
         {
             get { return cControl.Text; }
-            set { cControl.Text = value ?? ""; }
+            set { cControl.Text = value ?? ""; PageSet(); }
         }
 
         public Color CControlBackColor

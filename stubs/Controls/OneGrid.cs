@@ -185,7 +185,8 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
             base.OnLayout(levent);
         }
 
-        // Tab and Enter in a control of the panel raise BeforeItemFocusChange; unless cancelled, focus goes to the next control.
+        // Tab and Enter in a control of the panel commit its typed text, then raise BeforeItemFocusChange; unless cancelled,
+        // focus goes to the next control.
         protected override bool ProcessDialogKey(Keys keyData)
         {
             Keys key = keyData & Keys.KeyCode;
@@ -196,6 +197,8 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
                 TextBox text = focused as TextBox;
                 if (current != null && !(key == Keys.Enter && text != null && text.Multiline))
                 {
+                    if (current is L_Base)
+                        ((L_Base)current).CommitEdit();
                     ItemFocusEventArgs args = new ItemFocusEventArgs(current, key == Keys.Tab ? KeyDirectionEnums.Tab : KeyDirectionEnums.Next);
                     if (BeforeItemFocusChange != null)
                         BeforeItemFocusChange(this, args);

@@ -647,7 +647,7 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
 
         internal override bool CanEdit(int r, int c)
         {
-            return Cols[c].IsCheck ? EnabledCheckClick && base.CanEdit(r, c) : Editable(r, c);
+            return Cols[c].IsCheck ? EnabledCheckClick && base.CanEdit(r, c) : Editable(r, c) && !Skipped(r, c);
         }
 
         internal override bool NumericInput(int c)
@@ -751,7 +751,7 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
 
         internal override bool HasCellButton(int r, int c)
         {
-            return helps.ContainsKey(Cols[c].Name) && Editable(r, c);
+            return helps.ContainsKey(Cols[c].Name) && Editable(r, c) && !Skipped(r, c);
         }
 
         internal override void OnCellButtonClick(int r, int c)
@@ -769,7 +769,7 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
         private void RaiseHelpClient(int r, int c)
         {
             HelpDef h;
-            if (!IsDataRow(r) || c < Cols.Fixed || c >= Cols.Count || !helps.TryGetValue(Cols[c].Name, out h) || !Editable(r, c)) return;
+            if (!IsDataRow(r) || c < Cols.Fixed || c >= Cols.Count || !helps.TryGetValue(Cols[c].Name, out h) || !Editable(r, c) || Skipped(r, c)) return;
             string name = Cols[c].Name, old = Convert.ToString(this[r, name], CultureInfo.InvariantCulture);
             object typed = null;
             if (Editor != null)
