@@ -53,7 +53,7 @@ namespace Tests
                 Assert.Equal(new[] { "T001", "한빛상사", "10%", "0" }, new[] { "TR_CD", "ATTR_NM", "SALE_RATE", "REQODR_FG" }.Select(c => H[r, c].ToString()));
                 Assert.Equal(new[] { "I001", "I002", "" }, new[] { 1, 2, 3 }.Select(i => D[i, "ITEM_CD"].ToString()));
                 Assert.Equal(90m, Convert.ToDecimal(D[1, "REQ_UM"]));
-                Assert.Equal(99000m, Convert.ToDecimal(D[1, "REQH_AM"]));
+                Assert.Equal(new[] { 600m, 54000m, 59400m }, new[] { "PREQ_QT", "REQG_AM", "REQH_AM" }.Select(c => Convert.ToDecimal(D[1, c])));   // 600 of 1,000 left
                 Assert.Equal(45m, Convert.ToDecimal(D[2, "REQ_UM"]));
                 Assert.Equal("적용되었습니다. 품의일자를 입력하고 저장하십시오.", IGlobal.IMFrame.Messages.Single());
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -120,7 +121,8 @@ namespace Tests
                     .ToDictionary(w => (string)w.Attribute(ss + "Name"), w => w.Descendants(ss + "Row").Select(r => r.Elements(ss + "Cell").Select(c => c.Value).ToArray()).ToList());
                 Assert.Contains(sheets["Header"], r => r.SequenceEqual(new[] { "사업장", "D10 본사" }));
                 Assert.Contains(sheets["Header"], r => r.Length > 1 && r[0] == "품의번호" && r[1] == "품의일자");
-                Assert.Equal(new[] { Approved, Open, "" }, sheets["Header"].SkipWhile(r => r.FirstOrDefault() != "품의번호").Skip(1).Select(r => r[0]));
+                Assert.Equal(new[] { Approved, Open }, sheets["Header"].SkipWhile(r => r.FirstOrDefault() != "품의번호").Skip(1).Select(r => r[0]));
+                Assert.Subset(new HashSet<string>(sheets["Header"].Single(r => r.FirstOrDefault() == Approved)), new HashSet<string> { "2026/12/02", "구매", "과세(별도)", "승인" });
                 Assert.Equal(2, sheets["Detail"].Count(r => r.Contains("I001") || r.Contains("I002")));
             }
             finally
@@ -181,14 +183,17 @@ namespace Tests
         {
             using (MainFrame frame = PageHost.Open())
             {
+                string[] texts = null;
                 PageHost.WhenDialog<PMA0510_RLSE_FG>(f =>
                 {
+                    texts = new[] { f.TitleText, PageHost.Get<Control>(f, "_btnOK").Text };
                     FlexGrid g = PageHost.Get<FlexGrid>(f, "_flex");
                     PageHost.Edit(g, 2, "REQODR_NM", "외주 구매");
                     PageHost.Key(g, Keys.Up);
                     PageHost.ClickButton(f, "_btnOK");
                 });
                 PageHost.Custom(frame, "btnFG");
+                Assert.Equal(new[] { "품의구분설정", "확 인" }, texts);
             }
             using (MainFrame again = new MainFrame())
             {
@@ -210,9 +215,12 @@ namespace Tests
                 Pick(PageHost.Grid(frame, "_flex_H"), 2);
                 FlexGrid d = PageHost.Grid(frame, "_flex_D");
                 PageHost.Edit(d, d.Rows.Count - 1, "ITEM_CD", "I003");
+                Func<string[]> shown = () => Enumerable.Range(1, 6).Select(i => PageHost.Get<L_CurrencyText>(frame.Page, "oJaego_" + i).AControl.Text).ToArray();
                 PageHost.Custom(frame, "btn_JAEGO");
-                string[] shown = Enumerable.Range(1, 6).Select(i => PageHost.Get<L_CurrencyText>(frame.Page, "oJaego_" + i).AControl.Text).ToArray();
-                Assert.Equal(new[] { "20.00", "20.00", "0.00", "376.00", "376.00", "0.00" }, shown);
+                Assert.Equal(new[] { "20.00", "20.00", "0.00", "376.00", "376.00", "0.00" }, shown());
+                PageHost.Get<CheckBox>(frame.Page, "checkBoxJaego_1").Checked = true;   // 부적합재고제외: 94 nonconforming
+                PageHost.Custom(frame, "btn_JAEGO");
+                Assert.Equal(new[] { "15.00", "15.00", "0.00", "282.00", "282.00", "0.00" }, shown());
             }
         }
 

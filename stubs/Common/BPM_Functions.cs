@@ -97,8 +97,8 @@ namespace Selneza.Asp.Pages.Common.BPM
         }
 
         // Stock of the item in the division (INV, stock unit) as strings: [8] current, [11] available, [14] expected receipt;
-        // [15]/[16]/[17] the same in the management unit (divided by MA_ITEM.UNIT_CHNG). flag2 "1" shows a negative
-        // available stock as 0; INV keeps no nonconforming quantity, so flag1 changes nothing here. Other slots are "".
+        // [15]/[16]/[17] the same in the management unit (divided by MA_ITEM.UNIT_CHNG). flag1 "1" leaves the nonconforming
+        // quantity (BAD_QT) out of current and available stock; flag2 "1" shows a negative available stock as 0. Other slots are "".
         public static object[] GetInvInfo(object date, object itemCd, string divCd, object p4, object p5, object p6, string flag1, string flag2)
         {
             decimal cur = 0, avail = 0, plan = 0;
@@ -107,6 +107,11 @@ namespace Selneza.Asp.Pages.Common.BPM
                 cur += CommonData.Dec(r["CUR_QT"]);
                 avail += CommonData.Dec(r["AVAIL_QT"]);
                 plan += CommonData.Dec(r["IN_PLAN_QT"]);
+                if (flag1 == "1")
+                {
+                    cur -= CommonData.Dec(r["BAD_QT"]);
+                    avail -= CommonData.Dec(r["BAD_QT"]);
+                }
             }
             if (flag2 == "1" && avail < 0) avail = 0;
             DataRow item = CommonData.First("MA_ITEM", "ITEM_CD", CommonData.Str(itemCd));

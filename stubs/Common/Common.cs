@@ -101,9 +101,12 @@ namespace Selneza.Asp.Pages.Common
             return defaultText;
         }
 
+        // The text of the language table (MA_LANG) in the given language; the number when it has no row.
         public static string GetLangString(string lang, string pageId, int msgNo)
         {
-            return msgNo.ToString(CultureInfo.InvariantCulture);
+            string no = msgNo.ToString(CultureInfo.InvariantCulture);
+            DataRow r = CommonData.First("MA_LANG", "LANG", lang, "PAGE_ID", pageId, "MSG_NO", no);
+            return r == null ? no : CommonData.Str(r["TEXT"]);
         }
     }
 

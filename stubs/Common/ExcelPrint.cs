@@ -55,7 +55,8 @@ namespace Selneza.Asp.Pages.Common.ExcelPrint
             s_current = this;
         }
 
-        // Sheet 1: page name, the search conditions (label, value) and the header grid; sheet 2: the detail grid.
+        // Sheet 1: page name, the search conditions (label, value) and the header grid; sheet 2: the detail grid. Grid rows
+        // are the ones with data (not the blank new row), each cell as the grid shows it.
         public static void ExportCurrent(string path)
         {
             if (s_current == null) throw new InvalidOperationException("Excel: no grid is bound.");
@@ -114,7 +115,18 @@ namespace Selneza.Asp.Pages.Common.ExcelPrint
                 if (c.Visible && c.Name != "S") cols.Add(c);
             }
             WriteRow(w, cols.Select(c => (object)(string.IsNullOrEmpty(c.Caption) ? c.Name : c.Caption)).ToArray());
-            foreach (int r in CommonData.DataRows(grid)) WriteRow(w, cols.Select(c => grid[r, c.Name]).ToArray());
+            foreach (int r in CommonData.DataRows(grid))
+            {
+                if (grid.GetCheckState(r) != CHECK_STATE.UNCHECK) WriteRow(w, cols.Select(c => Shown(grid, r, c)).ToArray());
+            }
+        }
+
+        // What the cell shows (a data map's name, a masked date); a number stays a number.
+        private static object Shown(FlexGrid grid, int r, Column c)
+        {
+            object v = grid[r, c.Name];
+            bool number = v is decimal || v is int || v is long || v is double || v is float;
+            return number && c.Map == null ? v : grid.GetDisplayText(r, c.Index);
         }
 
         private static void WriteRow(XmlWriter w, params object[] cells)

@@ -436,7 +436,8 @@ namespace Stubs.Server
             return t;
         }
 
-        // requests with quotes; per request the chosen vendor (slot 16) or the lowest total quote: the lines it quoted, with its prices
+        // requests with quotes; per request the chosen vendor (slot 16) or the lowest total quote: the lines it quoted, with its price
+        // and the amounts of the quantity left (supply = left x price, VAT at the quote's rate)
         private static DataTable EstList(object[] a)
         {
             string co = P(a, 1), want = P(a, 16);
@@ -454,7 +455,10 @@ namespace Stubs.Server
                         continue;
                     }
                     r["TR_CD2"] = v;
-                    foreach (string c in new[] { "REQ_UM", "REQG_AM", "REQV_AM", "REQH_AM" }) r[c] = D(e[c]);
+                    r["REQ_UM"] = D(e["REQ_UM"]);
+                    r["REQG_AM"] = Amt(D(r["LEFT_QT"]) * D(e["REQ_UM"]));
+                    r["REQV_AM"] = D(e["REQG_AM"]) == 0 ? 0m : Amt(D(r["REQG_AM"]) * D(e["REQV_AM"]) / D(e["REQG_AM"]));
+                    r["REQH_AM"] = D(r["REQG_AM"]) + D(r["REQV_AM"]);
                     Derive(r, co);
                 }
             }
