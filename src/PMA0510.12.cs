@@ -319,7 +319,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
         /// <summary>
         /// Adds custom items only to the cell context menu. The header grid gets copy, supplier
         /// payables and, when enabled, approval status. The detail grid gets item detail, BOM, set
-        /// item, stock by location and bulk project and management code items. Each item's Name is
+        /// item, before/after history, stock by location and bulk project and management code items. Each item's Name is
         /// the key that _flex_ContextMenuClick uses to choose the action.
         /// </summary>
         private void _flex_ContextMenuCustomAdd(object sender, GridContextEventArgs args)
