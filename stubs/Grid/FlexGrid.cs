@@ -608,7 +608,7 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
             foreach (string n in notNull)
             {
                 Column k = Cols[n];
-                if (k != null && (!Editable(r, k.Index) || Skipped(r, k.Index))) continue;
+                if (k != null && !Enterable(r, k.Index)) continue;
                 ok &= NotNullOk(r, n);
             }
             return ok;
@@ -645,9 +645,15 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
             return e.Skip;
         }
 
+        // Editable and not skipped by the page's CellSkip: the cells a user can enter.
+        private bool Enterable(int r, int c)
+        {
+            return Editable(r, c) && !Skipped(r, c);
+        }
+
         internal override bool CanEdit(int r, int c)
         {
-            return Cols[c].IsCheck ? EnabledCheckClick && base.CanEdit(r, c) : Editable(r, c) && !Skipped(r, c);
+            return Cols[c].IsCheck ? EnabledCheckClick && base.CanEdit(r, c) : Enterable(r, c);
         }
 
         internal override bool NumericInput(int c)
@@ -751,7 +757,7 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
 
         internal override bool HasCellButton(int r, int c)
         {
-            return helps.ContainsKey(Cols[c].Name) && Editable(r, c) && !Skipped(r, c);
+            return helps.ContainsKey(Cols[c].Name) && Enterable(r, c);
         }
 
         internal override void OnCellButtonClick(int r, int c)
@@ -769,7 +775,7 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
         private void RaiseHelpClient(int r, int c)
         {
             HelpDef h;
-            if (!IsDataRow(r) || c < Cols.Fixed || c >= Cols.Count || !helps.TryGetValue(Cols[c].Name, out h) || !Editable(r, c) || Skipped(r, c)) return;
+            if (!IsDataRow(r) || c < Cols.Fixed || c >= Cols.Count || !helps.TryGetValue(Cols[c].Name, out h) || !Enterable(r, c)) return;
             string name = Cols[c].Name, old = Convert.ToString(this[r, name], CultureInfo.InvariantCulture);
             object typed = null;
             if (Editor != null)
