@@ -199,7 +199,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             HTML += "<!--" + LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1374, "소계/프로젝트명") + "--><td height='22' bgcolor='#FFF8DC' class='font'><div align='right'></div></td>\r\n";
 			HTML += "  </tr>\r\n";
 			HTML += "  <tr>\r\n";
-			// The footer row splits the 12 columns into 6 for remarks and 8 for the approval
+			// The footer row splits the 12 columns into 6 for remarks and 6 for the approval
 			// request.
 			HTML += "    <td colspan='6' class='font'><table width='440' border='0' align='center' cellpadding='2' cellspacing='0'>\r\n";
 			HTML += "      <tr>\r\n";
@@ -215,7 +215,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 			HTML += "        <td height='20'>&nbsp;</td>\r\n";
 			HTML += "      </tr>\r\n";
 			HTML += "    </table></td>\r\n";
-			HTML += "    <td height='11' colspan='8' class='font'><table width='470' border='0' align='center' cellpadding='2' cellspacing='0'>\r\n";
+			HTML += "    <td height='11' colspan='6' class='font'><table width='470' border='0' align='center' cellpadding='2' cellspacing='0'>\r\n";
 			HTML += "      <tr>\r\n";
 			HTML += "        <td width='640' height='20' colspan='6'><div align='center'>" + LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1370, "위와 같이 구매 하고자 하오니 재가 하여 주시기 바랍니다. ") + "</div></td>\r\n";
 			HTML += "      </tr>\r\n";
@@ -288,16 +288,15 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 			{
 				for (int j = 0; j < columnNames.Length; j++)
 				{
-					// Cells are written by index j, which matches the new table's columns only
-					// when the grouping column is first in columnNamesInDt, because newDt puts the
-					// grouping column at position 0.
+					// Cells are written by column name, because newDt puts the grouping column
+					// at position 0 wherever it stands in columnNamesInDt.
 					if (columnNames[j] != groupByColumnNames)
 					{
 						// The filter quotes the key as a string literal, so the grouping value is
 						// compared as text; a value containing a single quote breaks the filter
 						// expression. For example typeOfCalculation "sum" on column AMT grouped by
 						// PJT_CD becomes "sum(AMT)" with filter "PJT_CD = 'P01'".
-						newDt.Rows[i][j] = dt.Compute(typeOfCalculation + "(" + columnNames[j] + ")", string.Format(groupByColumnNames + " = '{0}'", newDt.Rows[i][groupByColumnNames].ToString()));
+						newDt.Rows[i][columnNames[j]] = dt.Compute(typeOfCalculation + "(" + columnNames[j] + ")", string.Format(groupByColumnNames + " = '{0}'", newDt.Rows[i][groupByColumnNames].ToString()));
 					}
 				}
 			}

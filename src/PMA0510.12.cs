@@ -162,7 +162,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                     continue;
                 // The weight quantity and weight unit columns are printed only when m_strCUST_CD
                 // is "31051". GetBindedTable removes the same two columns under the same rule.
-                if ((strXmlTagName.Equals("WEIGHT_QT") || strXmlTagName.Equals("WEIGHT_UM")) && m_strCUST_CD.Equals("31051") == false)
+                if ((strFlexFieldName.Equals("WEIGHT_QT") || strFlexFieldName.Equals("WEIGHT_UM")) && m_strCUST_CD.Equals("31051") == false)
                     continue;
 
                 m_XmlPrtList.Add(strFlexFieldName, strXmlTagName);

@@ -126,15 +126,13 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 									_flex_D[nRowAdd, "ITEMSET_CD"] = drCopy["ITEMSET_CD"].ToString();
 
 								// Rows after the first fixed data row copy the management and
-								// project codes from the row just above the insertion point, so
-								// every added line matches that one row rather than its own
-								// predecessor.
+								// project codes from the line just above them.
 								if (nRowAdd > _flex_D.Rows.Fixed)   //  전 행과 동일하게 관리번호, 프로젝트 코드 처리
 								{
-									_flex_D[nRowAdd, "MGMT_CD"] = _flex_D[rowIndex - 1, "MGMT_CD"].ToString();
-									_flex_D[nRowAdd, CL("MGMT_NM")] = _flex_D[rowIndex - 1, CL("MGMT_NM")].ToString();
-									_flex_D[nRowAdd, "PJT_CD"] = _flex_D[rowIndex - 1, "PJT_CD"].ToString();
-									_flex_D[nRowAdd, CL("PJT_NM")] = _flex_D[rowIndex - 1, CL("PJT_NM")].ToString();
+									_flex_D[nRowAdd, "MGMT_CD"] = _flex_D[nRowAdd - 1, "MGMT_CD"].ToString();
+									_flex_D[nRowAdd, CL("MGMT_NM")] = _flex_D[nRowAdd - 1, CL("MGMT_NM")].ToString();
+									_flex_D[nRowAdd, "PJT_CD"] = _flex_D[nRowAdd - 1, "PJT_CD"].ToString();
+									_flex_D[nRowAdd, CL("PJT_NM")] = _flex_D[nRowAdd - 1, CL("PJT_NM")].ToString();
 								}
 
 								// Modes "3" and "4" look up a price type for each item from the
@@ -148,18 +146,17 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 									if (selectTrUnitPriceItem.Rows.Count < 1)
 									{
 										_flex_D[nRowAdd, "UM_FG"] = "";
-										_flex_D[nRowAdd, "UM_NM"] = "";
+										_flex_D[nRowAdd, CL("UM_NM")] = "";
 									}
 									else
 									{
 										_flex_D[nRowAdd, "UM_FG"] = selectTrUnitPriceItem.Rows[0]["UM_FG"].ToString();
-										_flex_D[nRowAdd, "UM_NM"] = selectTrUnitPriceItem.Rows[0]["UM_NM"].ToString();
+										_flex_D[nRowAdd, CL("UM_NM")] = selectTrUnitPriceItem.Rows[0][CL("UM_NM")].ToString();
 									}
 								}
-                                // This block runs after the per-item lookup, so when the vendor
-                                // default exists it overwrites the lookup result. The order
-                                // decides which price type wins.
-                                if (ret != null)
+                                // The vendor default applies only where the per-item lookup
+                                // above did not run.
+                                else if (ret != null)
                                 {
                                     _flex_D[nRowAdd, "UM_FG"] = ret[0];
                                     _flex_D[nRowAdd, CL("UM_NM")] = ret[1];

@@ -69,6 +69,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                             drCurrent["REMARK_DC2"] = Arg_Return[iVal++];
                             drCurrent["REMARK_DC3"] = Arg_Return[iVal++];
                         }
+                        frmSchedule.Dispose();
                     }
                 }
                 break;
@@ -114,6 +115,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                             {
                                 this.ApplyAllData(dt, getValue.getVAT_FG(), getValue.getPLN_CD(), getValue.getPLN_NM(), getValue.getCheckDUE_DT(), getValue.getSHIPREQ_DT());
                             }
+                            getValue.Dispose();
                         }
                     }
                     break;
@@ -123,6 +125,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                 case "btnFG":
                     PMA0510_RLSE_FG frm = new PMA0510_RLSE_FG(); 
                     frm.ShowDialog();
+                    frm.Dispose();
                     break;
                 #endregion [lRLSE_FG] 릴리스구분 버튼 이벤트
 
@@ -171,6 +174,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                 case "btn_Progress": //기안진행상황 이벤트 
                     BPM_MENU_PROGRESS pgsForm = new BPM_MENU_PROGRESS();
                     pgsForm.ShowDialog();
+                    pgsForm.Dispose();
                     break;
 
                 case "_btnGroupware":
@@ -253,6 +257,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                             {
                                 this.ApplyAllData(dt38463, getValue.getVAT_FG(), getValue.getPLN_CD(), getValue.getPLN_NM(), getValue.getCheckDUE_DT(), getValue.getSHIPREQ_DT());
                             }
+                            getValue.Dispose();
                         }
                     }
                     break;
@@ -388,6 +393,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                     {
                         InitGrid_H_List();
                     }
+                    dlghelp.Dispose();
                     break;
                 #endregion End of PJT BOM btn_BOM_MSM
 

@@ -298,13 +298,13 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 						for(int j=0; j<dtThreeUct.Rows.Count; j++)
 						{
 							// The message fires on the first line whose item group and project
-							// match a budget row, whose own amount is at least that budget, and
+							// match a budget row, whose summed amount is at least that budget, and
 							// whose request date lies within the project period. The date check
 							// compares strings, so it relies on both dates having the same
 							// fixed-width digit form.
 							if(resultDt.Rows[i]["ITEMGRP_CD"].Equals(dtThreeUct.Rows[j]["SEC_NB"]) && 
 								resultDt.Rows[i]["PJT_CD"].Equals(dtThreeUct.Rows[j]["FOU_NB"]) &&
-								(decimal)resultDt.Rows[i]["REQH_AM"] >= (decimal)dtThreeUct.Rows[j]["USER_NUM3"] && 
+								(decimal)resultDt.Rows[i]["SUM_REQH_AM"] >= (decimal)dtThreeUct.Rows[j]["USER_NUM3"] && 
 								String.Compare(_flex_H[_flex_H.Row, "REQR_DT"].ToString(), resultDt.Rows[i]["FR_DT"].ToString()) >= 0 &&
 								String.Compare(_flex_H[_flex_H.Row, "REQR_DT"].ToString(), resultDt.Rows[i]["TO_DT"].ToString()) <= 0) 
 							{
@@ -321,8 +321,8 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 																		+ Selneza.Asp.Pages.Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1437, "초과금액 : {4}원"),
 																		resultDt.Rows[i]["ITEMGRP_NM"].ToString(),
 																		resultDt.Rows[i]["PJT_NM"].ToString(),
-																		IGlobal.InfoConfig.SFormat.FormattedString("P","06",dtThreeUct.Rows[j]["USER_NUM3"]),
 																		IGlobal.InfoConfig.SFormat.FormattedString("P","06",resultDt.Rows[i]["SUM_REQH_AM"]),
+																		IGlobal.InfoConfig.SFormat.FormattedString("P","06",dtThreeUct.Rows[j]["USER_NUM3"]),
 																		IGlobal.InfoConfig.SFormat.FormattedString("P","06",sumReqAm - (decimal)dtThreeUct.Rows[j]["USER_NUM3"])),
 																		System.Windows.Forms.MessageBoxButtons.OK, Selneza.Asp.Windows.Forms.Msg.IconType.OKOnly);
 								// Clearing the project code makes the user pick a project again

@@ -94,7 +94,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 
                     #region .. 원구매처 검증 ..
                     //---CYDADOR 고객사
-                    else if (isCustomizeCYDADOR && e.ColumnName == "CUST_FG")
+                    if (isCustomizeCYDADOR && e.ColumnName == "CUST_FG")
                     {
 
                         if (e.NewData[0] == null || e.NewData[0].Equals(string.Empty))

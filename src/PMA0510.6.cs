@@ -199,12 +199,12 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                         if(dt.Rows.Count < 1)
                                         {
                                             grid[e.Row + i, "UM_FG"] = "";
-                                            grid[e.Row + i, "UM_NM"] = "";
+                                            grid[e.Row + i, CL("UM_NM")] = "";
                                         }
                                         else
                                         {
                                             grid[e.Row + i, "UM_FG"] = dt.Rows[0]["UM_FG"].ToString();
-                                            grid[e.Row + i, "UM_NM"] = dt.Rows[0]["UM_NM"].ToString();
+                                            grid[e.Row + i, CL("UM_NM")] = dt.Rows[0][CL("UM_NM")].ToString();
                                         }
 
                                     }
@@ -213,9 +213,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                     if (isCustomizeIXRIBEX && oITEM.SelectedDataRows.Length == 1 && (e.Row + i) > grid.Rows.Fixed)
                                     {
                                         // The management and project codes are copied from the row
-                                        // above the edited row, not from row iRow - 1. So every
-                                        // line of a multi-selection receives the values of the
-                                        // same preceding row.
+                                        // above the edited row.
                                         grid[e.Row + i, "MGMT_CD"   ] = grid[e.Row -1, "MGMT_CD"].ToString();
                                         grid[e.Row + i, CL("MGMT_NM") ] = grid[e.Row -1, CL("MGMT_NM")].ToString();
                                         grid[e.Row + i, "PJT_CD"    ] = grid[e.Row -1, "PJT_CD"].ToString();
@@ -223,15 +221,17 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                     }
                                     else if ((e.Row + i) > grid.Rows.Fixed)
                                     {
-                                        grid[e.Row + i, "MGMT_CD"] = grid[e.Row - 1, "MGMT_CD"].ToString();
-                                        grid[e.Row + i, CL("MGMT_NM")] = grid[e.Row - 1, CL("MGMT_NM")].ToString();
-                                        grid[e.Row + i, "PJT_CD"] = grid[e.Row - 1, "PJT_CD"].ToString();
-                                        grid[e.Row + i, CL("PJT_NM")] = grid[e.Row - 1, CL("PJT_NM")].ToString();
+                                        // Each further line copies the line just above it, so
+                                        // lines picked on the first row take that row's codes.
+                                        grid[e.Row + i, "MGMT_CD"] = grid[iRow - 1, "MGMT_CD"].ToString();
+                                        grid[e.Row + i, CL("MGMT_NM")] = grid[iRow - 1, CL("MGMT_NM")].ToString();
+                                        grid[e.Row + i, "PJT_CD"] = grid[iRow - 1, "PJT_CD"].ToString();
+                                        grid[e.Row + i, CL("PJT_NM")] = grid[iRow - 1, CL("PJT_NM")].ToString();
                                     }
 
-                                    // The partner default set before the loop is written after the
-                                    // policy lookup, so it takes precedence when both apply.
-                                    if (arrUMFgInfo != null)
+                                    // The partner default applies only where the price policy
+                                    // lookup above did not set the price type.
+                                    if (arrUMFgInfo != null && m_SL_CFG_UM != "3" && m_SL_CFG_UM != "4")
                                     {
                                         grid[iRow, "UM_FG"] = arrUMFgInfo[0];
                                         grid[iRow, CL("UM_NM")] = arrUMFgInfo[1];

@@ -324,7 +324,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                 //한도 입력금액을 초과할 경우
                                 if (dtCust.Rows[i]["ITEMGRP_CD"].Equals(dtUctThreeQ.Rows[j]["SEC_NB"]) && 
                                         dtCust.Rows[i]["PJT_CD"].Equals(dtUctThreeQ.Rows[j]["FOU_NB"]) &&
-                                        (Decimal)dtCust.Rows[i]["REQH_AM"] >= (Decimal)dtUctThreeQ.Rows[j]["USER_NUM3"] && 
+                                        (Decimal)dtCust.Rows[i]["SUM_REQH_AM"] >= (Decimal)dtUctThreeQ.Rows[j]["USER_NUM3"] && 
                                         string.Compare(_flex_H[_flex_H.Row, "REQR_DT"].ToString(), dtCust.Rows[i]["FR_DT"].ToString()) >= 0 &&
                                         string.Compare(_flex_H[_flex_H.Row, "REQR_DT"].ToString(), dtCust.Rows[i]["TO_DT"].ToString())<=0)
                                 {
@@ -340,8 +340,8 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                     LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1437, "초과금액 : {4}원")
                                     ,dtCust.Rows[i]["ITEMGRP_NM"].ToString()
                                     ,dtCust.Rows[i]["PJT_NM"].ToString()
-                                    ,IGlobal.InfoConfig.SFormat.FormattedString("P", "06", dtUctThreeQ.Rows[j]["USER_NUM3"])
                                     ,IGlobal.InfoConfig.SFormat.FormattedString("P", "06", dtCust.Rows[i]["SUM_REQH_AM"])
+                                    ,IGlobal.InfoConfig.SFormat.FormattedString("P", "06", dtUctThreeQ.Rows[j]["USER_NUM3"])
                                     ,IGlobal.InfoConfig.SFormat.FormattedString("P", "06", sumReqhAm - (Decimal)dtUctThreeQ.Rows[j]["USER_NUM3"])
                                     )
                                     , MessageBoxButtons.OK, Msg.IconType.Information);
@@ -414,7 +414,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                     for (int i = 0; i < dtPjtCheck.Rows.Count; i++)
                     {
                         //예산실행금액이 0원이 아니면서 예산실행금액이 발주금액합계보다 작을 경우 체크
-                        if ((EmptyToZero(dtPjtCheck.Rows[i]["POG_AM"]) != 0) &&
+                        if ((EmptyToZero(dtPjtCheck.Rows[i]["CON_AM"]) != 0) &&
                             (EmptyToZero(dtPjtCheck.Rows[i]["CON_AM"]) - EmptyToZero(dtPjtCheck.Rows[i]["POG_AM"]) < EmptyToZero(dtAMCheck.Rows[i]["REQG_AM"])))
                         {
                             conAM = EmptyToZero(dtPjtCheck.Rows[i]["CON_AM"]);

@@ -338,6 +338,22 @@ namespace Tests
                 Assert.Equal(2, IGlobal.IMFrame.Messages.Count);
                 Assert.All(IGlobal.IMFrame.Messages, m => Assert.StartsWith("품목군 : ", m));
             }
+            // Two lines of one project and item, each under the budget and together over it.
+            using (MainFrame frame = OpenSecond("S3808", out H, out D))
+            {
+                PageHost.Edit(D, 1, "PREQ_QT", "5");
+                D[1, "PJT_CD"] = "P001";
+                NewLine(D, "I005", "5");
+                var project = PageHost.Get<L_Text_Button_Text>(frame.Page, "oD_PJT_CD");
+                project.AControlText = "P001";
+                PageHost.Answer(DialogResult.OK, DialogResult.OK);
+                PageHost.Call(frame.Page, "oneGrid2_BeforeItemFocusChange", null, new ItemFocusEventArgs(project, KeyDirectionEnums.Tab));
+                Assert.Contains("최종반영금액 : 1,320,000.00원\n예산입력금액 : 1,000,000.00원\n초과금액 : 320,000.00원", IGlobal.IMFrame.Messages.Single());
+                project.AControlText = "P001";
+                H.Select(1, "REQR_DT");
+                Assert.Equal(2, H.Row);
+                Assert.Equal(2, IGlobal.IMFrame.Messages.Count);
+            }
         }
 
         [Fact]
@@ -362,35 +378,53 @@ namespace Tests
         [Fact]
         public void WeightPricingAndProjectLimitFor31051()
         {
-            FlexGrid H, D;
-            using (MainFrame frame = OpenSecond("31051", out H, out D))
+            // P001 has purchase orders already, P002 none.
+            foreach (string pjt in new[] { "P001", "P002" })
             {
-                NewLine(D, "I003", "10");
-                PageHost.Edit(D, 2, "WEIGHT_UM", "1000");
-                Assert.Equal(188m, Convert.ToDecimal(D[2, "WEIGHT_QT"]));
-                Assert.Equal(188000m, Convert.ToDecimal(D[2, "REQG_AM"]));
-                D[2, "PJT_CD"] = "P001";
-                PageHost.Edit(D, 2, "PREQ_QT", "3000");
-                PageHost.Answer(DialogResult.OK);
-                H.Select(1, "REQR_DT");
-                Assert.StartsWith("프로젝트 금액이 초과된 상태입니다.", IGlobal.IMFrame.Messages.Single());
-                Assert.Equal(2, H.Row);
-                Assert.Equal(0m, Convert.ToDecimal(D[2, "REQG_AM"]));
+                FlexGrid H, D;
+                using (MainFrame frame = OpenSecond("31051", out H, out D))
+                {
+                    NewLine(D, "I003", "10");
+                    PageHost.Edit(D, 2, "WEIGHT_UM", "1000");
+                    Assert.Equal(188m, Convert.ToDecimal(D[2, "WEIGHT_QT"]));
+                    Assert.Equal(188000m, Convert.ToDecimal(D[2, "REQG_AM"]));
+                    D[2, "PJT_CD"] = pjt;
+                    PageHost.Edit(D, 2, "PREQ_QT", "3000");
+                    PageHost.Answer(DialogResult.OK);
+                    H.Select(1, "REQR_DT");
+                    Assert.StartsWith("프로젝트 금액이 초과된 상태입니다.", IGlobal.IMFrame.Messages.Single());
+                    Assert.Equal(2, H.Row);
+                    Assert.Equal(0m, Convert.ToDecimal(D[2, "REQG_AM"]));
+                }
             }
         }
 
         [Fact]
         public void CustomerRatePricesTheLinesFromTheListPriceForN4762()
         {
-            FlexGrid H, D;
-            using (MainFrame frame = OpenSecond("N4762", out H, out D))
+            string ini = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Groupware.ini");
+            // without and with the groupware link
+            foreach (bool groupware in new[] { false, true })
             {
-                PageHost.Edit(H, 2, "CUST_FG", "1");
-                PageHost.Edit(D, 1, "CUST_RT", "10");
-                Assert.Equal(108000m, Convert.ToDecimal(D[1, "REQ_UM"]));
-                PageHost.Answer(DialogResult.OK);
-                PageHost.Edit(H, 2, "CUST_FG", "부");
-                Assert.Equal(new[] { 0m, 0m, 120000m }, new[] { "SALE_UM", "CUST_RT", "REQ_UM" }.Select(c => Convert.ToDecimal(D[1, c])));
+                if (groupware)
+                    System.IO.File.WriteAllText(ini, "");
+                try
+                {
+                    FlexGrid H, D;
+                    using (MainFrame frame = OpenSecond("N4762", out H, out D))
+                    {
+                        PageHost.Edit(H, 2, "CUST_FG", "1");
+                        PageHost.Edit(D, 1, "CUST_RT", "10");
+                        Assert.Equal(108000m, Convert.ToDecimal(D[1, "REQ_UM"]));
+                        PageHost.Answer(DialogResult.OK);
+                        PageHost.Edit(H, 2, "CUST_FG", "부");
+                        Assert.Equal(new[] { 0m, 0m, 120000m }, new[] { "SALE_UM", "CUST_RT", "REQ_UM" }.Select(c => Convert.ToDecimal(D[1, c])));
+                    }
+                }
+                finally
+                {
+                    System.IO.File.Delete(ini);
+                }
             }
         }
 

@@ -96,6 +96,20 @@ namespace Tests
             }
         }
 
+        // J26 under price policy 4 for an English user: a typed item takes its own price type, not the vendor's default.
+        [Fact]
+        public void UnderPolicyFourATypedItemTakesItsOwnPriceTypeAlsoForAnEnglishUser()
+        {
+            using (MainFrame frame = PageHost.Open(null, () => { Database.SetCfg("SL", "P1", "", "4"); IGlobal.GlobalConfig.CApplication.Language = "ENG"; }))
+            {
+                PageHost.Toolbar(frame, "Search");
+                FlexGrid h = PageHost.Grid(frame, "_flex_H"), d = PageHost.Grid(frame, "_flex_D");
+                h.Select(2, "REQR_DT");
+                PageHost.Edit(d, 2, "ITEM_CD", "I002");
+                Assert.Equal("01 Standard price", d[2, "UM_FG"] + " " + d[2, "UM_NMK"]);
+            }
+        }
+
         // J27 under price policy 5: prices come from earlier requisitions of the vendor and item.
         [Fact]
         public void UnderPolicyFiveTheLineTakesTheEarlierPriceAndItsHelpOffersEachEarlierOne()

@@ -168,6 +168,19 @@ namespace Tests
                     .Select(r => D[r, "ITEM_CD"] + ":" + decimal.Parse(D[r, "SUNGIN_QT"].ToString()).ToString("0"))));
                 Assert.Equal("P002", D[3, "PJT_CD"]);
             }
+            // On a new requisition's only line under price policy 4: each part takes its own price type and that line's project.
+            using (MainFrame frame = PageHost.Open(null, () => Database.SetCfg("SL", "P1", "", "4")))
+            {
+                FlexGrid lines = PageHost.Grid(frame, "_flex_D");
+                PageHost.EnterHeader(frame, "1", "T002", "E001");
+                lines.Focus();
+                PageHost.Key(lines, Keys.Down);
+                PageHost.Edit(lines, 1, "ITEM_CD", "I004");
+                lines[1, "PJT_CD"] = "P001";
+                Open(lines, 1, "ITEM_CD", "BPM_SITEM_BOM_HELP", f => PageHost.ClickButton(f, "OK"));
+                Assert.Equal("I001 P001 02|I002 P001 01|I005 P001 02", string.Join("|", Enumerable.Range(1, lines.RowCount)
+                    .Select(r => lines[r, "ITEM_CD"] + " " + lines[r, "PJT_CD"] + " " + lines[r, "UM_FG"])));
+            }
         }
 
         [Fact]

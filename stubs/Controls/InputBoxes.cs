@@ -130,7 +130,7 @@ namespace Selneza.BCL.Windows.Controls
 
         internal string FormattedText
         {
-            get { return Text == "" ? "" : MaskedTextProvider.ToString(false, true).TrimEnd(); }
+            get { return MaskedTextProvider.ToString(false, true).TrimEnd(); }
         }
 
         public bool AllowPrompt { get; set; }
