@@ -1,5 +1,7 @@
 using System;
 using System.Drawing;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Selneza.Asp.Pages.Production;
 using Xunit;
@@ -62,6 +64,65 @@ namespace Tests
                 split.ClickAt(new Point(split.SplitterDistance + split.SplitterWidth / 2, split.Height / 2));
                 Assert.True(PumpUntil(() => split.SplitterDistance == 450));
                 Assert.Equal(SplitContainerEx.eSlideState.Opened, split.SlideState);
+            }
+        }
+
+        [Fact]
+        public void SlideButtonOpensPanel1ThatStartedClosed()
+        {
+            using (Form form = new Form { ClientSize = new Size(792, 149) })
+            {
+                ClickableSplitContainer split = new ClickableSplitContainer();
+                ((System.ComponentModel.ISupportInitialize)split).BeginInit();
+                split.Dock = DockStyle.Fill;
+                split.SlidePanel = SplitContainerEx.eSlidePanel.Panel1;
+                split.SplitterWidth = 8;
+                form.Controls.Add(split);
+                split.SplitterDistance = 0;
+                ((System.ComponentModel.ISupportInitialize)split).EndInit();
+                form.Show();
+                split.Refresh();
+                Application.DoEvents();
+                Assert.Equal(SplitContainerEx.eSlideState.Closed, split.SlideState);
+
+                split.ClickAt(new Point(split.SplitterWidth / 2, split.Height / 2));
+                Assert.True(PumpUntil(() => split.SplitterDistance > split.SlidePanelMinDistance));
+                Assert.Equal(SplitContainerEx.eSlideState.Opened, split.SlideState);
+            }
+        }
+
+        [Fact]
+        public void ClosingTheFormWhileThePanelSlidesEndsTheSlideQuietly()
+        {
+            using (Form form = new Form { ClientSize = new Size(792, 149) })
+            {
+                ClickableSplitContainer split = new ClickableSplitContainer();
+                ((System.ComponentModel.ISupportInitialize)split).BeginInit();
+                split.Dock = DockStyle.Fill;
+                split.SlidePanel = SplitContainerEx.eSlidePanel.Panel2;
+                split.SplitterWidth = 8;
+                form.Controls.Add(split);
+                split.SplitterDistance = 450;
+                ((System.ComponentModel.ISupportInitialize)split).EndInit();
+                form.Show();
+                split.Refresh();
+                Application.DoEvents();
+
+                // The control starts the slide on a thread that it finds unstarted, so the slide runs
+                // here inside a catch: a fault on it fails this test instead of ending the test run.
+                const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+                Action<object> slide = (Action<object>)Delegate.CreateDelegate(typeof(Action<object>), split,
+                    typeof(SplitContainerEx).GetMethod("ThreadCollapsePanelProcess", Private));
+                Exception fault = null;
+                Thread worker = new Thread(o => { try { slide(o); } catch (ThreadAbortException) { } catch (Exception e) { fault = e; } });
+                typeof(SplitContainerEx).GetField("thResize", Private).SetValue(split, worker);
+
+                split.ClickAt(new Point(split.SplitterDistance + split.SplitterWidth / 2, split.Height / 2));
+                Assert.True(worker.IsAlive);
+                form.Close();
+
+                Assert.True(PumpUntil(() => !worker.IsAlive));
+                Assert.Null(fault);
             }
         }
     }

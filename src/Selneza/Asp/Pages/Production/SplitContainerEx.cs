@@ -126,7 +126,7 @@ namespace Selneza.Asp.Pages.Production
             
             //슬라이드 버튼 상단에 마우스 위치 유무에 대한 상태가 변경되었을 경우, 현재 버튼이미지를 새로 그려준다. 
             if (this.isMouseOverButton != isBeforeMouseState)
-                this.DrawOpenCloseButton(this.CreateGraphics()); 
+                using (Graphics g = this.CreateGraphics()) this.DrawOpenCloseButton(g); 
 
             base.OnMouseLeave(e);
         }
@@ -166,7 +166,7 @@ namespace Selneza.Asp.Pages.Production
             }
 
             if (isMouseOverButton != isBeforeMouseState)
-                DrawOpenCloseButton(this.CreateGraphics()); 
+                using (Graphics g = this.CreateGraphics()) DrawOpenCloseButton(g); 
             
             
             base.OnMouseMove(e);
@@ -294,6 +294,7 @@ namespace Selneza.Asp.Pages.Production
                                                                     , (Orientation == Orientation.Horizontal ? LinearGradientMode.Horizontal : LinearGradientMode.Vertical)
                                                                     ) ;
                 e.Graphics.FillRectangle(linear , rect );
+                linear.Dispose();
 
                 this.DrawOpenCloseButton(e.Graphics); 
             }
@@ -362,7 +363,7 @@ namespace Selneza.Asp.Pages.Production
                 // created unless the current thread is still unstarted.
                 if (thResize != null)
                 {
-                    if (thResize.ThreadState == ThreadState.Running) thResize.Abort();
+                    if (thResize.IsAlive) thResize.Abort();
                 }
                 if (thResize == null || thResize.ThreadState != ThreadState.Unstarted)
                 {
@@ -371,6 +372,15 @@ namespace Selneza.Asp.Pages.Production
                 thResize.IsBackground = true;
                 thResize.Start();
             }
+        }
+
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            // A slide still running ends with the window, whose next step it could no longer
+            // marshal. A handle that is only being recreated keeps the slide going.
+            if (thResize != null && thResize.IsAlive && !this.RecreatingHandle) thResize.Abort();
+
+            base.OnHandleDestroyed(e);
         }
 
         private delegate void delVoidInt(int intA );
@@ -444,6 +454,10 @@ namespace Selneza.Asp.Pages.Production
                     // The distance before closing is saved so that reopening restores it.
                     if (this.slideState == eSlideState.Closed) // 이전 DistanceSplitter의 크기를 입력한다. 
                         this.beforeSplitterDistance = this.SplitterDistance;
+                    // A Panel1 that has been closed since initialization has no distance to
+                    // restore, so it opens to half the control.
+                    else if (this.SlidePanel == eSlidePanel.Panel1 && this.beforeSplitterDistance == 0)
+                        this.beforeSplitterDistance = this.GetSplitterMaxDistance() / 2;
                     
                     // No animation runs during initialization. EndInit sets the final state
                     // instead.
