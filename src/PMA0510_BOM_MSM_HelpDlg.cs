@@ -100,6 +100,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial {
                 this.oneGrid1.Enabled = false;
             }
 
+            this.oneGrid.BeforeItemFocusChange += new ItemFocusEventHandler(this.oneGrid1_BeforeItemFocusChange);
             this.btnSearch.Click += new System.EventHandler(this.On_btnSearch_Click);
             this.btnApply.Click += new System.EventHandler(this.On_btnApply_Click);
             this.btnCancel.Click += new System.EventHandler(this.On_btnCancel_Click);
@@ -154,7 +155,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial {
             // quantities on the right.
             _flex.SetFooterRowCount(1);
             _flex.SetFooter(0, _flex.Cols["S"].Index, _flex.Cols["MSM_BRAND"].Index, "S", MergeSort.CalcuEnums.None, HorizontalAlignment.Center);
-            _flex.SetFooter(0, "REAL_QT", MergeSort.CalcuEnums.Sum, HorizontalAlignment.Right);
+            _flex.SetFooter(0, "ITEM_QT", MergeSort.CalcuEnums.Sum, HorizontalAlignment.Right);
             _flex.SetFooterValue(0, "S", LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1421, "합 계"));
 
 
@@ -241,11 +242,11 @@ namespace Selneza.Asp.Pages.PurchaseMaterial {
                     // in the dialog that writes data.
                     if (chkTrcd.Checked && this.m_drSelectedDataRows != null) {
                         string giro_no = "";
-                        DataTable dtTmp = null;
-                        // All selected rows share one table, so this leaves dtTmp as the table the
-                        // selected rows came from.
+                        DataTable dtTmp = this.m_drSelectedDataRows[0].Table.Clone();
+                        // Only the selected rows are copied into dtTmp; a focused row's own table
+                        // is the whole grid.
                         for (int i = 0; i < this.m_drSelectedDataRows.Length; i++) {
-                            dtTmp = this.m_drSelectedDataRows[i].Table;
+                            dtTmp.ImportRow(this.m_drSelectedDataRows[i]);
                         }
 
                         // Rows with a null or empty TR_CD are dropped, so items without a main

@@ -207,6 +207,33 @@ namespace Tests
         }
 
         [Fact]
+        public void ProjectBomForANewRequisitionWithNothingCheckedInsertsTheFocusedItemOnly()
+        {
+            WithProjectBomPurchased(frame =>
+            {
+                var H = PageHost.Grid(frame, "_flex_H");
+                PageHost.Toolbar(frame, "Search");
+                H.Select(H.Rows.Count - 1, "REQR_DT");
+                var D = PageHost.Grid(frame, "_flex_D");
+                D.Focus();
+                PageHost.Key(D, Keys.Down);
+                PageHost.WhenDialog<PMA0510_BOM_MSM_HelpDlg>(d =>
+                {
+                    PageHost.Get<L_Text_Button_Text>(d, "oPJT_CD").AControlText = "P001";
+                    PageHost.Get<L_Text>(d, "oLEVEL_CD").AControlText = "0";
+                    PageHost.Get<L_Text_Button_Text>(d, "oREQEMP_CD").AControlText = "E002";
+                    PageHost.ClickButton(d, "btnSearch");
+                    PageHost.Get<FlexGrid>(d, "_flex").Select(3, "ITEM_CD");
+                    PageHost.ClickButton(d, "btnApply");
+                });
+                PageHost.Custom(frame, "btn_BOM_MSM");
+                var made = Database.Table("LPURREQ_RLSE").Rows.Cast<DataRow>().Where(h => h["REQR_DT"].ToString() == Database.Today.ToString("yyyyMMdd")).ToList();
+                Assert.Equal("T002", made.Single()["TR_CD"]);
+                Assert.Equal("I005", Database.Table("LPURREQ_RLSE_D").Rows.Cast<DataRow>().Single(l => made[0]["REQR_NB"].Equals(l["REQR_NB"]))["ITEM_CD"]);
+            });
+        }
+
+        [Fact]
         public void CustomerPartsStayHiddenForOtherCustomersAndWithoutThePurchase()
         {
             using (MainFrame frame = PageHost.Open())
