@@ -326,6 +326,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                             this.DialogResult = DialogResult.OK;
                             this.Close();
                         }
+                        saleRate.Dispose();
                     }
                 }
                 else if (btn.Equals(this.btnCancel))
@@ -395,10 +396,10 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                 obj[n++] = EmptyToNull(this.oTr_Cd.AControl.Text);
                 obj[n++] = EmptyToNull(this.oPJT_CD.AControl.Text);
                 // The supplier filter is read from whichever header row is current, so re-querying
-                // after a supplier is picked narrows the list to that supplier. ToString is called
-                // without a null check, so the current header row must have a TR_CD2 value; an
-                // empty cell passes an empty string rather than null, unlike the other filters.
-                obj[n++] = this._flex_H[this._flex_H.Row, "TR_CD2"].ToString();
+                // after a supplier is picked narrows the list to that supplier. With no header row
+                // or an empty cell an empty string is passed rather than null, unlike the other
+                // filters.
+                obj[n++] = this._flex_H.Row >= this._flex_H.Rows.Fixed ? Convert.ToString(this._flex_H[this._flex_H.Row, "TR_CD2"]) : "";
 
                 #endregion
 				string strCustCD  = m_parentForm.m_strCUST_CD ;  
@@ -489,6 +490,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                             // Re-querying right after setting the supplier uses the new TR_CD2 as
                             // the supplier filter.
                             SelectListH();
+                            return;
                         }
                     }
                     else if (e.Source == CodeHelpEnum.ButtonClick)
@@ -498,9 +500,8 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                     }
  
                    
-                    // On the keyboard path result stays Cancel, so a found code still falls into
-                    // the else branch and the edit is cancelled after the grid was updated and
-                    // re-queried.
+                    // A found code on the keyboard path has returned above; a code not found
+                    // and a closed list without a pick cancel the edit here.
                     if (result == DialogResult.OK)
                     {   
                         this._flex_H[e.Row, ColumnCode] = codeHelp.SelectedDataRows["TR_CD"];

@@ -57,7 +57,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 
         #region Properties
         /// <summary>
-        /// Stays 0 unless OK passed the empty check; Cancel never changes it.
+        /// Stays 0 unless OK passed the number check; Cancel never changes it.
         /// </summary>
         public decimal SaleVal
         {
@@ -197,16 +197,17 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 
         private void btn_OK_Click(object sender, System.EventArgs e)
         {
-            // Empty input shows a message and keeps the dialog open, so OK never closes with an
-            // unset rate.
-            if (oSALE_RATE.AControlText.Equals(string.Empty))
+            // Empty or non-numeric input shows a message and keeps the dialog open, so OK never
+            // closes with an unset rate.
+            decimal rate;
+            if (!Decimal.TryParse(oSALE_RATE.AControlText, out rate))
             {
                 IGlobal.IMFrame.ShowMsg(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1399, "할인율을 입력하고 확인버튼을 누르세요."));
                 return;
             }
             // The text is taken as entered next to the % label, so typing 12.5 returns 12.5, not
             // 0.125.
-            this.saleVal = (decimal)Decimal.Parse(oSALE_RATE.AControlText);
+            this.saleVal = rate;
             this.DialogResult = DialogResult.OK;
             this.Close();
 

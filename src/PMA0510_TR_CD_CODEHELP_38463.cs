@@ -448,9 +448,9 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                 objSbData[i++] = m_REQ_NB;
                 objSbData[i++] = oTR_LIKE.AControlText;
 
-                // Uses the unsuffixed procedure whatever the customer code, and the current search
+                // Uses the customer's own procedure, the one the list shows, and the current search
                 // text also narrows the rows checked.
-                DataTable dtData = (DataTable)IGlobal.IMFrame.Invoke("USP_PMA0510_TR_CD_CODEHELP_SELECT", objSbData);
+                DataTable dtData = (DataTable)IGlobal.IMFrame.Invoke("USP_PMA0510_TR_CD_CODEHELP_SELECT_" + m_strCUST_CD, objSbData);
                 // Quotes are doubled so the code stays a literal, so A'1 becomes TR_CD = 'A''1';
                 // null is matched as an empty code.
                 DataRow[] dr = dtData.Select("TR_CD = '" + (editVal ?? string.Empty).Replace("'", "''") + "'");

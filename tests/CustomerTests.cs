@@ -112,6 +112,37 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void ARateThatIsNoNumberIsAskedForAgain()
+        {
+            using (MainFrame frame = PageHost.Open("38463"))
+            {
+                var H = PageHost.Grid(frame, "_flex_H");
+                Exception error = null;
+                PageHost.Toolbar(frame, "Search");
+                H.Select(H.Rows.Count - 1, "REQR_DT");
+                PageHost.WhenDialog<PMA0510_GET_EST_38463>(d =>
+                {
+                    PageHost.ClickButton(d, "btnSearch");
+                    PageHost.Get<FlexGrid>(d, "_flex_H")[1, "S"] = true;
+                    PageHost.ClickButton(d, "btnApply");
+                });
+                PageHost.WhenDialog<PMA0510_SALE_RATE>(s =>
+                {
+                    var rate = PageHost.Get<L_Text>(s, "oSALE_RATE");
+                    rate.AControlText = "10%";
+                    try { PageHost.ClickButton(s, "btn_OK"); } catch (Exception x) { error = x; }   // uncaught here, the error would end the test run
+                    rate.AControlText = "10";
+                    PageHost.ClickButton(s, "btn_OK");
+                });
+                PageHost.Answer(DialogResult.OK, DialogResult.OK);
+                PageHost.Custom(frame, "btn_EST_38463");
+                Assert.Null(error);
+                Assert.Equal("할인율을 입력하고 확인버튼을 누르세요.", IGlobal.IMFrame.Messages.First());
+                Assert.Equal("10%", H[H.Row, "SALE_RATE"].ToString());
+            }
+        }
+
         // The purchase check stays in force: only these tests buy service pack SJ, and give it back at the end.
         static void WithProjectBomPurchased(Action<MainFrame> act)
         {
