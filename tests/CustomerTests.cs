@@ -207,29 +207,36 @@ namespace Tests
             });
         }
 
+        // On a new requisition's first line: the project BOM of P001 at level 0, the items picked by pick, applied with
+        // the vendor box set; returns the requisitions that this inserted.
+        static System.Collections.Generic.List<DataRow> NewRequisitionsFromProjectBom(MainFrame frame, Action<FlexGrid> pick)
+        {
+            var H = PageHost.Grid(frame, "_flex_H");
+            PageHost.Toolbar(frame, "Search");
+            H.Select(H.Rows.Count - 1, "REQR_DT");
+            var D = PageHost.Grid(frame, "_flex_D");
+            D.Focus();
+            PageHost.Key(D, Keys.Down);
+            PageHost.WhenDialog<PMA0510_BOM_MSM_HelpDlg>(d =>
+            {
+                PageHost.Get<L_Text_Button_Text>(d, "oPJT_CD").AControlText = "P001";
+                PageHost.Get<L_Text>(d, "oLEVEL_CD").AControlText = "0";
+                PageHost.Get<L_Text_Button_Text>(d, "oREQEMP_CD").AControlText = "E002";
+                PageHost.ClickButton(d, "btnSearch");
+                pick(PageHost.Get<FlexGrid>(d, "_flex"));
+                PageHost.ClickButton(d, "btnApply");
+            });
+            PageHost.Custom(frame, "btn_BOM_MSM");
+            return Database.Table("LPURREQ_RLSE").Rows.Cast<DataRow>().Where(h => h["REQR_DT"].ToString() == Database.Today.ToString("yyyyMMdd")).ToList();
+        }
+
         [Fact]
         public void ProjectBomForANewRequisitionInsertsOneRequisitionPerVendorAndSearchesAgain()
         {
             WithProjectBomPurchased(frame =>
             {
                 var H = PageHost.Grid(frame, "_flex_H");
-                PageHost.Toolbar(frame, "Search");
-                H.Select(H.Rows.Count - 1, "REQR_DT");
-                var D = PageHost.Grid(frame, "_flex_D");
-                D.Focus();
-                PageHost.Key(D, Keys.Down);
-                PageHost.WhenDialog<PMA0510_BOM_MSM_HelpDlg>(d =>
-                {
-                    PageHost.Get<L_Text_Button_Text>(d, "oPJT_CD").AControlText = "P001";
-                    PageHost.Get<L_Text>(d, "oLEVEL_CD").AControlText = "0";
-                    PageHost.Get<L_Text_Button_Text>(d, "oREQEMP_CD").AControlText = "E002";
-                    PageHost.ClickButton(d, "btnSearch");
-                    var bom = PageHost.Get<FlexGrid>(d, "_flex");
-                    for (int i = 1; i < bom.Rows.Count; i++) bom[i, "S"] = true;
-                    PageHost.ClickButton(d, "btnApply");
-                });
-                PageHost.Custom(frame, "btn_BOM_MSM");
-                var made = Database.Table("LPURREQ_RLSE").Rows.Cast<DataRow>().Where(h => h["REQR_DT"].ToString() == Database.Today.ToString("yyyyMMdd")).ToList();
+                var made = NewRequisitionsFromProjectBom(frame, bom => { for (int i = 1; i < bom.Rows.Count; i++) bom[i, "S"] = true; });
                 Assert.Equal(new[] { "T001", "T002", "T003" }, made.Select(h => h["TR_CD"].ToString()));
                 Assert.Equal(5, Database.Table("LPURREQ_RLSE_D").Rows.Cast<DataRow>().Count(l => made.Any(h => h["REQR_NB"].Equals(l["REQR_NB"]))));
                 Assert.Equal(6, H.RowCount);
@@ -242,23 +249,7 @@ namespace Tests
         {
             WithProjectBomPurchased(frame =>
             {
-                var H = PageHost.Grid(frame, "_flex_H");
-                PageHost.Toolbar(frame, "Search");
-                H.Select(H.Rows.Count - 1, "REQR_DT");
-                var D = PageHost.Grid(frame, "_flex_D");
-                D.Focus();
-                PageHost.Key(D, Keys.Down);
-                PageHost.WhenDialog<PMA0510_BOM_MSM_HelpDlg>(d =>
-                {
-                    PageHost.Get<L_Text_Button_Text>(d, "oPJT_CD").AControlText = "P001";
-                    PageHost.Get<L_Text>(d, "oLEVEL_CD").AControlText = "0";
-                    PageHost.Get<L_Text_Button_Text>(d, "oREQEMP_CD").AControlText = "E002";
-                    PageHost.ClickButton(d, "btnSearch");
-                    PageHost.Get<FlexGrid>(d, "_flex").Select(3, "ITEM_CD");
-                    PageHost.ClickButton(d, "btnApply");
-                });
-                PageHost.Custom(frame, "btn_BOM_MSM");
-                var made = Database.Table("LPURREQ_RLSE").Rows.Cast<DataRow>().Where(h => h["REQR_DT"].ToString() == Database.Today.ToString("yyyyMMdd")).ToList();
+                var made = NewRequisitionsFromProjectBom(frame, bom => bom.Select(3, "ITEM_CD"));
                 Assert.Equal("T002", made.Single()["TR_CD"]);
                 Assert.Equal("I005", Database.Table("LPURREQ_RLSE_D").Rows.Cast<DataRow>().Single(l => made[0]["REQR_NB"].Equals(l["REQR_NB"]))["ITEM_CD"]);
             });

@@ -34,24 +34,35 @@ namespace Tests
             return done();
         }
 
+        // The control set up in the form as the designer does (BeginInit … EndInit), then shown.
+        static ClickableSplitContainer Shown(Form form, SplitContainerEx.eSlidePanel panel, int distance, Action<SplitContainerEx> more = null)
+        {
+            ClickableSplitContainer split = new ClickableSplitContainer();
+            ((System.ComponentModel.ISupportInitialize)split).BeginInit();
+            split.Dock = DockStyle.Fill;
+            split.SlidePanel = panel;
+            if (more != null)
+                more(split);
+            split.SplitterWidth = 8;
+            form.Controls.Add(split);
+            split.SplitterDistance = distance;
+            ((System.ComponentModel.ISupportInitialize)split).EndInit();
+            form.Show();
+            split.Refresh();
+            Application.DoEvents();
+            return split;
+        }
+
         [Fact]
         public void SlideButtonClosesPanel2AndReopensItAtItsDistance()
         {
             using (Form form = new Form { ClientSize = new Size(792, 149) })
             {
-                ClickableSplitContainer split = new ClickableSplitContainer();
-                ((System.ComponentModel.ISupportInitialize)split).BeginInit();
-                split.Dock = DockStyle.Fill;
-                split.SlidePanel = SplitContainerEx.eSlidePanel.Panel2;
-                split.SlidePanelMinDistance = 100;
-                split.SlideState = SplitContainerEx.eSlideState.Opened;
-                split.SplitterWidth = 8;
-                form.Controls.Add(split);
-                split.SplitterDistance = 450;
-                ((System.ComponentModel.ISupportInitialize)split).EndInit();
-                form.Show();
-                split.Refresh();
-                Application.DoEvents();
+                ClickableSplitContainer split = Shown(form, SplitContainerEx.eSlidePanel.Panel2, 450, s =>
+                {
+                    s.SlidePanelMinDistance = 100;
+                    s.SlideState = SplitContainerEx.eSlideState.Opened;
+                });
 
                 Point button = new Point(split.SplitterDistance + split.SplitterWidth / 2, split.Height / 2);
                 int farSide = split.Width - split.SplitterWidth;
@@ -72,17 +83,7 @@ namespace Tests
         {
             using (Form form = new Form { ClientSize = new Size(792, 149) })
             {
-                ClickableSplitContainer split = new ClickableSplitContainer();
-                ((System.ComponentModel.ISupportInitialize)split).BeginInit();
-                split.Dock = DockStyle.Fill;
-                split.SlidePanel = SplitContainerEx.eSlidePanel.Panel1;
-                split.SplitterWidth = 8;
-                form.Controls.Add(split);
-                split.SplitterDistance = 0;
-                ((System.ComponentModel.ISupportInitialize)split).EndInit();
-                form.Show();
-                split.Refresh();
-                Application.DoEvents();
+                ClickableSplitContainer split = Shown(form, SplitContainerEx.eSlidePanel.Panel1, 0);
                 Assert.Equal(SplitContainerEx.eSlideState.Closed, split.SlideState);
 
                 split.ClickAt(new Point(split.SplitterWidth / 2, split.Height / 2));
@@ -96,17 +97,7 @@ namespace Tests
         {
             using (Form form = new Form { ClientSize = new Size(792, 149) })
             {
-                ClickableSplitContainer split = new ClickableSplitContainer();
-                ((System.ComponentModel.ISupportInitialize)split).BeginInit();
-                split.Dock = DockStyle.Fill;
-                split.SlidePanel = SplitContainerEx.eSlidePanel.Panel2;
-                split.SplitterWidth = 8;
-                form.Controls.Add(split);
-                split.SplitterDistance = 450;
-                ((System.ComponentModel.ISupportInitialize)split).EndInit();
-                form.Show();
-                split.Refresh();
-                Application.DoEvents();
+                ClickableSplitContainer split = Shown(form, SplitContainerEx.eSlidePanel.Panel2, 450);
 
                 // The control starts the slide on a thread that it finds unstarted, so the slide runs
                 // here inside a catch: a fault on it fails this test instead of ending the test run.
