@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Tests
 {
-    // J9 apply purchase requests (dialog, tabs, apply-all popup), J40 ApplyData, J41 ApplyAllData, J42 reprice.
+    // Apply purchase requests (dialog, tabs, apply-all popup), ApplyData, ApplyAllData, reprice.
     public class ApplyTests
     {
         const string Button = "btn_PMA0510_GET_LPUR_REQ_Form";

@@ -74,7 +74,7 @@ namespace Tests
             }
         }
 
-        // J26 under price policy 3 (price types shown): a typed price type takes its price from the server.
+        // Under price policy 3 (price types shown): a typed price type takes its price from the server.
         [Fact]
         public void APriceTypeTypedOnALineTakesThatTypesPrice()
         {
@@ -96,7 +96,7 @@ namespace Tests
             }
         }
 
-        // J26 under price policy 4 for an English user: a typed item takes its own price type, not the vendor's default.
+        // Under price policy 4 for an English user: a typed item takes its own price type, not the vendor's default.
         [Fact]
         public void UnderPolicyFourATypedItemTakesItsOwnPriceTypeAlsoForAnEnglishUser()
         {
@@ -110,7 +110,7 @@ namespace Tests
             }
         }
 
-        // J27 under price policy 5: prices come from earlier requisitions of the vendor and item.
+        // Under price policy 5: prices come from earlier requisitions of the vendor and item.
         [Fact]
         public void UnderPolicyFiveTheLineTakesTheEarlierPriceAndItsHelpOffersEachEarlierOne()
         {
@@ -141,7 +141,7 @@ namespace Tests
             }
         }
 
-        // J29 on the unapproved seed requisition (I005, 2 x 120000, VAT type 0).
+        // On the unapproved seed requisition (I005, 2 x 120000, VAT type 0).
         [Fact]
         public void LineRulesKeepQuantitiesAndDatesInOrderAndAmountsFollowTheHeadersVatType()
         {
@@ -173,7 +173,7 @@ namespace Tests
             }
         }
 
-        // J45 + J20: the division picked by its help sets the control date that the header date must not precede.
+        // The division picked by its help sets the control date that the header date must not precede.
         [Fact]
         public void ADivisionPickedByItsHelpSetsTheControlDateOfTheHeaderDate()
         {
@@ -197,7 +197,7 @@ namespace Tests
             }
         }
 
-        // J20: approval date not before the requisition date; approved requisitions are locked and greyed.
+        // Approval date not before the requisition date; approved requisitions are locked and greyed.
         [Fact]
         public void ApprovedRequisitionsAreLockedAndGreyedAndAnApprovalDateCannotPrecedeTheRequisitionDate()
         {
@@ -230,7 +230,7 @@ namespace Tests
             }
         }
 
-        // J30: the line form shows the current line and writes back into it (a remark left with Tab too); a line from a purchase request keeps its project.
+        // The line form shows the current line and writes back into it (a remark left with Tab too); a line from a purchase request keeps its project.
         [Fact]
         public void TheLineFormShowsTheCurrentLineAndWritesIntoIt()
         {
@@ -273,7 +273,7 @@ namespace Tests
             }
         }
 
-        // J39: Tab on the search panel's last field runs the search.
+        // Tab on the search panel's last field runs the search.
         [Fact]
         public void TabOnTheLastSearchFieldRunsTheSearch()
         {
@@ -288,7 +288,7 @@ namespace Tests
             }
         }
 
-        // J19/J24: Enter on the last cell of a header opens its lines; on the last cell of the last line it adds a line.
+        // Enter on the last cell of a header opens its lines; on the last cell of the last line it adds a line.
         [Fact]
         public void EnterOnTheLastCellAddsAHeaderOpensItsLinesAndAddsALine()
         {
@@ -312,7 +312,7 @@ namespace Tests
             }
         }
 
-        // J19/J20: a user who may not approve gets "not approved" as the default and cannot change it.
+        // A user who may not approve gets "not approved" as the default and cannot change it.
         [Fact]
         public void ForAUserWhoMayNotApproveANewHeaderDefaultsToNotApproved()
         {

@@ -12,8 +12,8 @@ using Xunit;
 
 namespace Tests
 {
-    // The grids' context menus (J31 copy, J32 vendor, J33 payables, J35 item, J36 BOM/SET, J37 stock, bulk codes)
-    // and J44 opening from another page.
+    // The grids' context menus (copy, vendor, payables, item, BOM/SET, stock, bulk codes)
+    // and opening from another page.
     public class MenuTests
     {
         // Clicks a menu entry of the cell and returns what the window it opens shows (title and footer), closing it.

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Tests
 {
-    // J4 print, J5 close, J6 Excel, J8 detail terms, J10 requisition types, J11 stock check, J12/J34 groupware.
+    // Print, close, Excel, detail terms, requisition types, stock check, groupware.
     public class OutputJobsTests
     {
         const string Approved = "PA2612020001", Open = "PA2612050001";

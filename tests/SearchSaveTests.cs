@@ -34,7 +34,7 @@ namespace Tests
             }
         }
 
-        // J19/J24 entry through the grids, J7 toolbar save; a new search brings the requisition back.
+        // Entry through the grids, toolbar save; a new search brings the requisition back.
         [Fact]
         public void ANewRequisitionEnteredInTheGridsIsSavedByTheToolbarAndComesBackFromASearch()
         {
@@ -123,7 +123,7 @@ namespace Tests
             }
         }
 
-        // J22: the page's own save (Bulk_DBHandler) when the user leaves an edited header row.
+        // The page's own save (Bulk_DBHandler) when the user leaves an edited header row.
         [Fact]
         public void LeavingAnEditedHeaderSavesItWithItsLinesAndAnIncompleteLineKeepsTheUserThere()
         {
@@ -186,7 +186,7 @@ namespace Tests
             }
         }
 
-        // J3: checked rows go after the confirmation; the server deletes them on save.
+        // Checked rows go after the confirmation; the server deletes them on save.
         [Fact]
         public void CheckedHeadersAndLinesAreDeletedAfterTheConfirmationAndOnSave()
         {
