@@ -215,7 +215,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             _flex_H.CellSkip += new Selneza.Asp.Windows.OneControls.FlexGrids.Events.CellSkipEventHandler(_flex_H_CellSkip);
             _flex_H.OwnerDrawCell += new OwnerDrawCellEventHandler(_flex_H_OwnerDrawCell);
             _flex_H.StartEdit += new RowColEventHandler(_flex_StartEdit);
-            ((Control)oE2B_REMARK_DC).Validated += new System.EventHandler(oE2B_REMARK_DC_Validated);
+            oE2B_REMARK_DC.Validated += new System.EventHandler(oE2B_REMARK_DC_Validated);
             _flex_H.CustomDropDown += new Selneza.Asp.Windows.OneControls.FlexGrids.DataMap.CustomDropDownEventHandler(_flexH_CustomDropDown);
             _flex_H.ContextMenuCustomAdd += new Selneza.Asp.Windows.OneControls.Context.GridContextEventHandler(_flex_ContextMenuCustomAdd);
 

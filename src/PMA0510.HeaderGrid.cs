@@ -130,7 +130,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 		private void oneGrid1_BeforeItemFocusChange(object sender, Selneza.Asp.Windows.OneControls.OneGrids.Events.ItemFocusEventArgs e)
 		{
 			// Tab on the last enabled filter field runs the search instead of moving focus.
-			if(e.KeyDirection == Selneza.BCL.Windows.Controls.KeyDirectionEnums.Tab && (object)e.Control == (object)oneGrid1.GetEnabledLastControl())
+			if(e.KeyDirection == Selneza.BCL.Windows.Controls.KeyDirectionEnums.Tab && e.Control == oneGrid1.GetEnabledLastControl())
 			{
 				e.Cancel = true;
 				OnToolBarSelect();
@@ -142,7 +142,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 		private void oneGrid2_BeforeItemFocusChange(object sender, Selneza.Asp.Windows.OneControls.OneGrids.Events.ItemFocusEventArgs e)
 		{
 			 
-			if(e.KeyDirection == Selneza.BCL.Windows.Controls.KeyDirectionEnums.Tab && (object)e.Control == (object)oneGrid2.GetEnabledLastControl())
+			if(e.KeyDirection == Selneza.BCL.Windows.Controls.KeyDirectionEnums.Tab && e.Control == oneGrid2.GetEnabledLastControl())
 			{	
 				// A request that is approved, numbered and unchanged gets no new line; focus only
 				// moves to the next existing detail row, or stays on the last one.
@@ -175,7 +175,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 				}
 
 			}
-			else if(e.KeyDirection == Selneza.BCL.Windows.Controls.KeyDirectionEnums.Tab && (object)e.Control == oD_PJT_CD && m_strCUST_CD.Equals("S3808"))
+			else if(e.KeyDirection == Selneza.BCL.Windows.Controls.KeyDirectionEnums.Tab && e.Control == oD_PJT_CD && m_strCUST_CD.Equals("S3808"))
 			{
 				DataTable dtD = _flex_D.DataTable;
 

@@ -23,15 +23,15 @@ namespace Selneza.Asp.Pages.PurchaseMaterial {
                 // header controls so the row itself holds the values being saved.
                 if (row["EMP_CD"].ToString().Equals(""))
                 {
-                    row["EMP_CD"] = ((L_Text) this.oEMP_CD).AControl.Text.ToString();
+                    row["EMP_CD"] = this.oEMP_CD.AControl.Text.ToString();
                 }
                 if (row["DEPT_CD"].ToString().Equals(""))
                 {
-                    row["DEPT_CD"] = ((L_Text) this.oDEPT_CD).AControl.Text.ToString();
+                    row["DEPT_CD"] = this.oDEPT_CD.AControl.Text.ToString();
                 }
                 if (row["DIV_CD"].ToString().Equals(""))
                 {
-                    row["DIV_CD"] = ((L_Text) this.oDIV_CD).AControl.Text.ToString();
+                    row["DIV_CD"] = this.oDIV_CD.AControl.Text.ToString();
                 }
                 int index = 0;
                 objPara[index++] = IGlobal.GlobalConfig.CApplication.Language;
@@ -39,9 +39,9 @@ namespace Selneza.Asp.Pages.PurchaseMaterial {
                 objPara[index++] = this.EmptyToNull(row["REQR_NB"]);
                 // Division, department and employee are always sent from the controls, not from
                 // the row, even when the row already had its own values.
-                objPara[index++] = this.EmptyToNull(((L_Text) this.oDIV_CD).AControl.Text);
-                objPara[index++] = this.EmptyToNull(((L_Text) this.oDEPT_CD).AControl.Text);
-                objPara[index++] = this.EmptyToNull(((L_Text) this.oEMP_CD).AControl.Text);
+                objPara[index++] = this.EmptyToNull(this.oDIV_CD.AControl.Text);
+                objPara[index++] = this.EmptyToNull(this.oDEPT_CD.AControl.Text);
+                objPara[index++] = this.EmptyToNull(this.oEMP_CD.AControl.Text);
                 objPara[index++] = this.EmptyToNull(row["REQR_DT"]);
                 objPara[index++] = this.EmptyToNull(row["REQODR_FG"]);
                 objPara[index++] = this.EmptyToNull(row["TR_CD"]);
@@ -148,14 +148,14 @@ namespace Selneza.Asp.Pages.PurchaseMaterial {
                     {
                         if (this._flex_H["APPRO_STATE"].ToString().Trim().Equals("0") || this._flex_H["APPRO_STATE"].ToString().Trim().Equals("1"))
                         {
-                            ((OneGridBase) this.oneGrid2).Enabled = false;
+                            this.oneGrid2.Enabled = false;
                             // Returning here also leaves the project-code control in whatever
                             // state it was in before.
                             return;
                         }
                     }
-                    ((OneGridBase) this.oneGrid2).Enabled = ((rowIndex >= ((RowColCollection) flex.Rows).Fixed) && (flex[rowIndex, "ITEM_CD"].ToString() != ""));
-                    ((L_Base) this.oD_PJT_CD).Enabled = IsEditData("PJT_CD", this._flex_D.Row);
+                    this.oneGrid2.Enabled = ((rowIndex >= flex.Rows.Fixed) && (flex[rowIndex, "ITEM_CD"].ToString() != ""));
+                    this.oD_PJT_CD.Enabled = IsEditData("PJT_CD", this._flex_D.Row);
                 }
             }
             catch (Exception exception)
@@ -170,7 +170,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial {
         /// </summary>
         private void oDiv_Cd_HelpOk(object sender, HelpEventArgs e)
         {
-            this.m_InputDate = ((object[]) this.bpFunction.Get_COMMON_BPM_GET_CTRL_DT(((L_Text) this.oDIV_CD).AControl.Text.ToString(), "CP"))[0].ToString();
+            this.m_InputDate = ((object[]) this.bpFunction.Get_COMMON_BPM_GET_CTRL_DT(this.oDIV_CD.AControl.Text.ToString(), "CP"))[0].ToString();
         }
 
         /// <summary>

@@ -56,8 +56,8 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                             // numbers.
                             Object[] obj = new Object[3];
                             i = 0;
-                            obj[i++] = (Object)IGlobal.GlobalConfig.CApplication.Language;  // @language_tp
-                            obj[i++] = (Object)IGlobal.InfoCompany.CompanyCode;             // @company_cd 
+                            obj[i++] = IGlobal.GlobalConfig.CApplication.Language;  // @language_tp
+                            obj[i++] = IGlobal.InfoCompany.CompanyCode;             // @company_cd 
                             obj[i++] = strReqNoSelected;                                    // @req_no 
                             DataTable dt = (DataTable)IGlobal.IMFrame.Invoke("USP_PMA0510_BY_PRINT_SELECT", obj);
 

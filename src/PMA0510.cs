@@ -288,7 +288,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                 this.splitContainerE2B.Panel2Collapsed = true;
             }
 
-            ((OneGridBase)this.oneGrid1).UniqueID = "oneGrid1";
+            this.oneGrid1.UniqueID = "oneGrid1";
             oneGrid2.UniqueID = "oneGrid2";
             oneGrid3.UniqueID = "oneGrid3";
 
@@ -415,7 +415,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                         LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1140, "1.승인") };
             // Codes and names are matched by position, so both arrays must keep the same order and
             // length.
-            oSUNGIN_YN.SetDataSourceBind((object[])arr_combo_name, (object[])arr_combo_code);
+            oSUNGIN_YN.SetDataSourceBind(arr_combo_name, arr_combo_code);
             oSUNGIN_YN.SelectedIndex = 0;
 
 
@@ -512,11 +512,11 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             /**********************************************************************
              * 관리항목대분류 좌물류항목 grid 의 컨트롤 가져오기..
              * *******************************************************************/
-            ((OneGridBase)oneGrid1).UseCustomLayout = true;
+            oneGrid1.UseCustomLayout = true;
             // The controls must be registered before InitCustomLayout runs, or they are left out
             // of the custom layout.
             oneGrid1.CustomLayoutAddSetItemControl(new Control[] { oITEM_FG, oITEM_LIKE });
-            ((OneGridBase)oneGrid1).CustomLayoutControlSizePreset = true;
+            oneGrid1.CustomLayoutControlSizePreset = true;
             oneGrid1.InitCustomLayout();
 
             // Exactly one of the two layouts stays: the project and remark fields, or user item

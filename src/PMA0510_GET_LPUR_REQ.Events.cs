@@ -26,7 +26,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 			{
 				// Both ends of the requisition period must be filled before any grid is cleared or
 				// the database is queried.
-				if(((L_Date)oReq_Dt).AControl.Text.ToString() == "" || oReq_Dt.BControl.Text.ToString() == "" )
+				if(oReq_Dt.AControl.Text.ToString() == "" || oReq_Dt.BControl.Text.ToString() == "" )
 				{
 					IGlobal.IMFrame.ShowMsg(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language,"PMA0510",1301,"청구기간은 필수입력입니다."), System.Windows.Forms.MessageBoxButtons.OK, Selneza.Asp.Windows.Forms.Msg.IconType.Warning);
 					return;
@@ -58,7 +58,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 				// Only grant level 4 also narrows the search to the parent form's employee; any
 				// other level passes null.
 				objParam[n++] = m_parentForm.GlobalGrant==4 ? m_parentForm.oEMP_CD.AControl.Text.ToString() : null;
-				objParam[n++] = EmptyToNull(((L_Date)oReq_Dt).AControl.Text);
+				objParam[n++] = EmptyToNull(oReq_Dt.AControl.Text);
 				objParam[n++] = EmptyToNull(oReq_Dt.BControl.Text);
 				objParam[n++] = EmptyToNull(oReqemp_Cd1.AControl.Text);
 				objParam[n++] = EmptyToNull(oReq_Nb.AControl.Text);
@@ -80,7 +80,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 				DataTable dt = (DataTable)IGlobal.IMFrame.Invoke("USP_PMA0510_BY_LPURREQ_LIST_SELECT", objParam);
 
 				// 화면Grid에 Data를 Display
-				m_applyHelper.Binding((int)nTab, dt);
+				m_applyHelper.Binding(nTab, dt);
 			}
 			catch(Exception ex) 
 			{
