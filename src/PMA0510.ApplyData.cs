@@ -173,7 +173,6 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                     {
                         object[] objParams = null;
 
-                        objParams = null;
                         // The supplier and currency are read from the current header row, so the
                         // price-type lookup must run after the header has been filled.
                         objParams = new object[] { 
@@ -409,7 +408,6 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 
                                     object[] objParams = null;
 
-                                    objParams = null;
                                     objParams = new object[] { 
                                     IGlobal.GlobalConfig.CApplication.Language,
                                     IGlobal.InfoCompany.CompanyCode,

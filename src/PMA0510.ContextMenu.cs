@@ -67,15 +67,13 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 
 						if (mnu.Name.Equals("BPM_SITEM_BOM_HELP"))
 						{
-							BPM_SITEM_BOM_HELP frmBom = null;
-							frmBom = new BPM_SITEM_BOM_HELP(_flex_H["REQR_DT"].ToString(), _flex_D["ITEM_CD"].ToString(), EmptyToZero(_flex_D["SUNGIN_QT"]));
+							BPM_SITEM_BOM_HELP frmBom = new BPM_SITEM_BOM_HELP(_flex_H["REQR_DT"].ToString(), _flex_D["ITEM_CD"].ToString(), EmptyToZero(_flex_D["SUNGIN_QT"]));
 							if (frmBom.ShowDialog() == DialogResult.OK)
 								dtList = frmBom.SelectedDataRows;
 						}
 						else
 						{
-							BPM_SITEM_SET_HELP frmSet = null;
-							frmSet = new BPM_SITEM_SET_HELP(_flex_H["REQR_DT"].ToString(), _flex_D["ITEM_CD"].ToString(), EmptyToZero(_flex_D["SUNGIN_QT"]));
+							BPM_SITEM_SET_HELP frmSet = new BPM_SITEM_SET_HELP(_flex_H["REQR_DT"].ToString(), _flex_D["ITEM_CD"].ToString(), EmptyToZero(_flex_D["SUNGIN_QT"]));
 							if (frmSet.ShowDialog() == DialogResult.OK)
 								dtList = frmSet.SelectedDataRows;
 						}

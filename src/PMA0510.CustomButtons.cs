@@ -582,13 +582,11 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 
         protected override void OnUIKeyDown(Selneza.Asp.Windows.Base.Events.UIKeyEventArgs keyData)
         {
-            var k = keyData;
-            
             var findedGrid = base.FocusedGrid2;
 			
 			// Tab movement between the three grids is handled first. When it takes the key, no
 			// shortcut below runs.
-			if (BPM_Functions.TabMoveGridMove(k, findedGrid, new Control[] { this._flex_H, this._flex_D, this.oneGrid2 }) != null)
+			if (BPM_Functions.TabMoveGridMove(keyData, findedGrid, new Control[] { this._flex_H, this._flex_D, this.oneGrid2 }) != null)
 			{
 				return;
 			}

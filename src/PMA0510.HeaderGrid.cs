@@ -249,8 +249,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 				{
 					//프로젝트 총액 DataTable 정렬하여 DataTable 생성
 					DataTable resultDt = dtD.Copy();
-					DataView resultDv= null;
-					resultDv = resultDt.DefaultView;
+					DataView resultDv = resultDt.DefaultView;
 					// The trailing comma of the built list is cut off here, so three projects give
 					// "PJT_CD IN ('A','B','C')". Only lines whose project came back from the
 					// project lookup stay in the view.

@@ -114,9 +114,9 @@ namespace Selneza.Asp.Pages.PurchaseMaterial {
                 objPara[index++] = Functions.GetLocalComputerIP();
                 // Weight quantity and weight unit price are read only for customer code 31051;
                 // every other customer sends decimal zero in both slots so the count stays fixed.
-                objPara[index++] = this.m_strCUST_CD.Equals("31051") ? this.EmptyToZero(row["WEIGHT_QT"]) : new decimal(0);
-                objPara[index++] = this.m_strCUST_CD.Equals("31051") ? this.EmptyToZero(row["WEIGHT_UM"]) : new decimal(0);
-                objPara[index++] = this.isCustomizeCYDADOR ? this.EmptyToZero(row["CUST_RT"]) : new decimal(0);
+                objPara[index++] = this.m_strCUST_CD.Equals("31051") ? this.EmptyToZero(row["WEIGHT_QT"]) : 0m;
+                objPara[index++] = this.m_strCUST_CD.Equals("31051") ? this.EmptyToZero(row["WEIGHT_UM"]) : 0m;
+                objPara[index++] = this.isCustomizeCYDADOR ? this.EmptyToZero(row["CUST_RT"]) : 0m;
                 return index;
             }
             catch (Exception exception)

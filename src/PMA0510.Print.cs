@@ -385,9 +385,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 
                         // The item detail uses the ITEM_CD value of the current detail row.
                         BPM_ContextMenu.Add_SITEM_DETAIL(sender, menu, _flex_D["ITEM_CD"]);
-                        ToolStripMenuItem bpmMenu = null;
-
-                        bpmMenu = new ToolStripMenuItem();
+                        ToolStripMenuItem bpmMenu = new ToolStripMenuItem();
                         bpmMenu.Click += new EventHandler(_flex_ContextMenuClick);
                         bpmMenu.Name = "BPM_SITEM_BOM_HELP";
                         bpmMenu.Text = LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1092, "BOM적용");

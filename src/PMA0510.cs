@@ -393,8 +393,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             // 현재 일자
             m_InputDate = ((object[])bpFunction.Get_COMMON_BPM_GET_CTRL_DT(oDIV_CD.AControl.Text.ToString(), "CP"))[0].ToString();
 
-            object[] arge = null;
-            arge = new object[2];
+            object[] arge = new object[2];
             arge[0] = IGlobal.GlobalConfig.CApplication.Language;
             arge[1] = IGlobal.InfoCompany.CompanyCode;
 

@@ -70,8 +70,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial {
         protected override void StartInitControl() {
             this.oneGrid.UniqueID = "oneGrid";
             this.InitGrid();
-            System.Data.DataTable tbl;
-            tbl = (System.Data.DataTable)IGlobal.IMFrame.Invoke("USP_PMA0510_BY_RLSE_FG_SELECT_COMBO"
+            System.Data.DataTable tbl = (System.Data.DataTable)IGlobal.IMFrame.Invoke("USP_PMA0510_BY_RLSE_FG_SELECT_COMBO"
                 , IGlobal.GlobalConfig.CApplication.Language
                 , IGlobal.InfoCompany.CompanyCode);
             oREQODR_FG.DataSource = tbl.Copy();

@@ -441,8 +441,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             try
             {
                 int i = 0;
-                object[] objSbData = null;
-                objSbData = new object[4];
+                object[] objSbData = new object[4];
                 objSbData[i++] = IGlobal.GlobalConfig.CApplication.Language;
                 objSbData[i++] = IGlobal.InfoCompany.CompanyCode;
                 objSbData[i++] = m_REQ_NB;
