@@ -118,18 +118,6 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 
                             drs = isCustomizeIno ? oITEMCustom.SelectedDataRows : oITEM.SelectedDataRows;
 
-                            // iRow is still 0 here, so this condition is false whenever the grid
-                            // has any fixed rows.
-                            if(grid.Rows.Fixed <= iRow - 1)
-                            {
-                                _flex_D.GetDataRow(iRow - 1);
-                            }
-                            
-                            if (drs[0].Table.Columns.Contains("ITEMSET_CD"))
-                            {
-                                drs[0].Table.Columns.Contains(CL("ITEMSET_NM"));
-                            }
-
                             string[] arrUMFgInfo = null;
 
                             // The default price type is read once for the trade partner before the

@@ -88,9 +88,6 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 						
 						if (dtList == null || dtList.Length < 1) return;      //  추가할 데이터가 없다.
 
-						if (_flex_D.Rows.Fixed <= nRowAdd - 1)
-							_flex_D.GetDataRow(nRowAdd - 1);
-
 						DataRow drCopy;
 
 						string[] ret;

@@ -341,7 +341,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             CreateHtml += "<table width=100% border=\'0\' align=\'center\' cellpadding=\'2\' cellspacing=\'0\'>\r\n";
             CreateHtml += "  <tr>\r\n";
             CreateHtml += "    <td width=6%><div align=\'left\'>" + LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1050, "과세구분") + " : </div></td>\r\n";
-            CreateHtml += "    <td width=94%><div align=\'left\'>" + WebUtility.HtmlEncode(dt_ret.Rows[0]["VAT_FG_NM"].ToString()) + "</div></td>\r\n"; ;
+            CreateHtml += "    <td width=94%><div align=\'left\'>" + WebUtility.HtmlEncode(dt_ret.Rows[0]["VAT_FG_NM"].ToString()) + "</div></td>\r\n";
             CreateHtml += "  </tr>\r\n";
             CreateHtml += "</table>\r\n";
             CreateHtml += "</body>\r\n";

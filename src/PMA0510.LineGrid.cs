@@ -126,7 +126,6 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                 // row either way.
                                 if(e.NewData[0].Equals("1"))
                                 {
-                                    _flex_D.GetCheckState(i);
                                     if (_flex_D[i, "ITEM_CD"].ToString().Equals("") == false)
                                     {
                                         _flex_D[i, "SALE_UM"] = EmptyToNull(_flex_D[i, "SALE_UM_TEMP"]);
@@ -135,7 +134,6 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                 }
                                 else
                                 {
-                                    _flex_D.GetCheckState(i);
                                     if (_flex_D[i, "ITEM_CD"].ToString().Equals("") == false)
                                     {
                                         _flex_D[i, "SALE_UM"] = EmptyToZero(0);

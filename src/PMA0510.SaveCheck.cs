@@ -376,7 +376,6 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                 strPjtCd = _flex_D[i, "PJT_CD"].ToString();
                                 strAMCheck = _flex_D[i, "REQG_AM"].ToString();
 
-                                forAM.NewRow();
                                 forAM.Rows.Add(new object[] { strPjtCd, strAMCheck });
                             }
                         }

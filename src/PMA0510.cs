@@ -325,7 +325,6 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             else { m_bIsAmFgApp = false; }
 
             //사원권한...20090212...
-            new BPM_Functions();
             // This runs before the employee and division boxes are read below, so the approval
             // lookup and the control date use the values present after this call.
             bpFunction.SetAuthorize(oDIV_CD, oDEPT_CD, oEMP_CD);
