@@ -1,6 +1,3 @@
-#define DEBUG
-#define TRACE
-
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
 using Selneza.Asp.Pages.Common.ExcelPrint;

@@ -110,7 +110,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 						// request number and is unchanged, because only open requests may take new
 						// lines.
 						if(!_flex_H[_flex_H.Row, "SUNGIN_YN"].ToString().Equals("1") ||
-							!(_flex_H[_flex_H.Row, "REQR_NB"].ToString() != "") ||
+							_flex_H[_flex_H.Row, "REQR_NB"].ToString() == "" ||
 							_flex_H.GetCheckState(_flex_H.Row) != CHECK_STATE.CHECK)	//완료되지 않은(수정가능)상태 Dummy Add
 								_flex_D_AddRow(false);
 						

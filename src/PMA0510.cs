@@ -185,9 +185,6 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
         private TitleBar.ButtonVS btn_Progress;
         private TitleBar.ButtonVS btn_EST_38463;
         private TitleBar.ButtonVS btn_BOM_MSM;
-        private TitleBar.ButtonVS btnTELRELOR1;
-        private TitleBar.ButtonVS btnTELRELOR2;
-        private TitleBar.ButtonVS btnTELRELOR3;
         private OneGridItem oneGridItem9;
         private L_Text oREQR_NB;
         private Selneza.Asp.Pages.Production.SplitContainerEx splitContainerE2B;

@@ -8,10 +8,6 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 		#region Windows Form Designer generated code
 
 		/// <summary>
-		/// 필수 디자이너 변수입니다.
-		/// </summary>
-
-		/// <summary>
 		/// 디자이너 지원에 필요한 메서드입니다. 
 		/// 이 메서드의 내용을 코드 편집기로 수정하지 마십시오.
 		/// </summary>
