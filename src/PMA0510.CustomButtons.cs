@@ -13,7 +13,6 @@ using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.Print;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
-using g_LngUtil = Selneza.Asp.Windows.Base.IGlobal;
 
 namespace Selneza.Asp.Pages.PurchaseMaterial
 {
@@ -79,7 +78,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 
                     if (_flex_H.Rows.Count <= _flex_H.Rows.Fixed)
                     {
-                        g_LngUtil.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1072, "조회 후 청구적용 조회를 실행하십시오."), MessageBoxButtons.OK, Msg.IconType.Warning);
+                        IGlobal.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1072, "조회 후 청구적용 조회를 실행하십시오."), MessageBoxButtons.OK, Msg.IconType.Warning);
                     }
                     else 
                     {
@@ -87,12 +86,12 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                         // applied lines. Any other type is refused.
                         if (_flex_H[_flex_H.Row, "REQODR_FG"].ToString() != "0" && _flex_H[_flex_H.Row, "REQODR_FG"].ToString() != "")
                         {
-                            g_LngUtil.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1073, "품의구분이 '0.청구품의'가 아닌 경우에는 청구적용을 받으실 수 없습니다."), MessageBoxButtons.OK, Msg.IconType.Warning);
+                            IGlobal.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1073, "품의구분이 '0.청구품의'가 아닌 경우에는 청구적용을 받으실 수 없습니다."), MessageBoxButtons.OK, Msg.IconType.Warning);
                         }
                         else if (_flex_H[_flex_H.Row, "SUNGIN_YN"].ToString() == "1"
                             && _flex_H[_flex_H.Row, "REQR_NB"].ToString() != "")
                         {
-                            g_LngUtil.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1074, "승인구분이 1.승인인 경우에는 청구적용을 받으실 수 없습니다."), MessageBoxButtons.OK, Msg.IconType.Warning);
+                            IGlobal.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1074, "승인구분이 1.승인인 경우에는 청구적용을 받으실 수 없습니다."), MessageBoxButtons.OK, Msg.IconType.Warning);
                         }
                         else
                         {
@@ -133,7 +132,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                 case "btn_JAEGO":
                     if (_flex_H.Rows.Count <= _flex_H.Rows.Fixed)
                     {
-                        g_LngUtil.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1075, "조회 후 재고확인을 실행하십시오."), MessageBoxButtons.OK, Msg.IconType.Warning);
+                        IGlobal.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1075, "조회 후 재고확인을 실행하십시오."), MessageBoxButtons.OK, Msg.IconType.Warning);
                         // Returning here ends the handler just as break would; no code follows the
                         // switch.
                         return;
@@ -182,7 +181,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                     // header row is checked. Only a saved, unchecked request can go to approval.
                     if (_flex_H["REQR_NB"].ToString() == "" || (_flex_H["REQR_NB"].ToString() != "" && _flex_H.GetCheckState(_flex_H.Row) == CHECK_STATE.Checked))
                     {
-                        g_LngUtil.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1164, "품의 항목을 선택해 주십시오."), MessageBoxButtons.OK, Msg.IconType.Information);
+                        IGlobal.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1164, "품의 항목을 선택해 주십시오."), MessageBoxButtons.OK, Msg.IconType.Information);
                     }
                     else
                     {
@@ -206,7 +205,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                             // approval is raised.
                             if (sHtmlCode == "")
                             {
-                                g_LngUtil.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1165, "조회된 품의 항목이 없어 결재 요청을 할 수 없습니다."));
+                                IGlobal.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1165, "조회된 품의 항목이 없어 결재 요청을 할 수 없습니다."));
                             }
                             else
                             {
@@ -223,18 +222,18 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                 case "btn_EST_38463":
                     if (_flex_H.Rows.Count <= _flex_H.Rows.Fixed)
                     {
-                        g_LngUtil.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1394, "조회 후 견적적용 조회를 실행하십시오."), MessageBoxButtons.OK, Msg.IconType.Warning);
+                        IGlobal.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1394, "조회 후 견적적용 조회를 실행하십시오."), MessageBoxButtons.OK, Msg.IconType.Warning);
                     }
                     else
                     {
                         if (_flex_H[_flex_H.Row, "REQODR_FG"].ToString() != "0" && _flex_H[_flex_H.Row, "REQODR_FG"].ToString() != "")
                         {
-                            g_LngUtil.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1395, "품의구분이 '0.청구품의'가 아닌 경우에는 견적적용을 받으실 수 없습니다."), MessageBoxButtons.OK, Msg.IconType.Warning);
+                            IGlobal.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1395, "품의구분이 '0.청구품의'가 아닌 경우에는 견적적용을 받으실 수 없습니다."), MessageBoxButtons.OK, Msg.IconType.Warning);
                         }
                         else if (_flex_H[_flex_H.Row, "SUNGIN_YN"].ToString() == "1"
                             && _flex_H[_flex_H.Row, "REQR_NB"].ToString() != "")
                         {
-                            g_LngUtil.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1396, "승인구분이 1.승인인 경우에는 견적적용을 받으실 수 없습니다."), MessageBoxButtons.OK, Msg.IconType.Warning);
+                            IGlobal.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1396, "승인구분이 1.승인인 경우에는 견적적용을 받으실 수 없습니다."), MessageBoxButtons.OK, Msg.IconType.Warning);
                         }
                         else
                         {
@@ -273,7 +272,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                     
                     if (_flex_H.Rows.Count <= _flex_H.Rows.Fixed)
                     {
-                        g_LngUtil.IMFrame.ShowMsg(LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1416, "조회 후 PJT BOM을 실행하십시오."), MessageBoxButtons.OK, Msg.IconType.Warning);
+                        IGlobal.IMFrame.ShowMsg(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1416, "조회 후 PJT BOM을 실행하십시오."), MessageBoxButtons.OK, Msg.IconType.Warning);
                         return;
                     }
 
@@ -281,7 +280,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                     // Otherwise new rows could land in the middle of existing lines.
                     if (this._flex_D.Row + 1 < this._flex_D.Rows.Count)
                     {
-                        g_LngUtil.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1431, "품목내역의 최하단에서만 적용할 수 있습니다."), MessageBoxButtons.OK, Msg.IconType.Information);
+                        IGlobal.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1431, "품목내역의 최하단에서만 적용할 수 있습니다."), MessageBoxButtons.OK, Msg.IconType.Information);
                         return;
                     }
                     
@@ -317,7 +316,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                     // The price lookup is made in KRW against the header's
                                     // supplier and the request date, for each item's own price
                                     // type.
-                                    umValues = bpFunction.Get_COMMON_BPM_GET_PUR_UM(g_LngUtil.GlobalConfig.CApplication.Language, g_LngUtil.InfoCompany.CompanyCode, drItem["ITEM_CD"].ToString(), oREQR_DT.BControlText, _flex_H["TR_CD"].ToString(), "KRW", drItem["POUM_FG"].ToString());
+                                    umValues = bpFunction.Get_COMMON_BPM_GET_PUR_UM(IGlobal.GlobalConfig.CApplication.Language, IGlobal.InfoCompany.CompanyCode, drItem["ITEM_CD"].ToString(), oREQR_DT.BControlText, _flex_H["TR_CD"].ToString(), "KRW", drItem["POUM_FG"].ToString());
                                     strVat_FG = _flex_H["VAT_FG"].ToString();
                                     // VAT types "2" and "4" take the second price from the lookup,
                                     // and all other types take the first. A blank price becomes
@@ -337,7 +336,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                     {
                                         DataRow newrow = this._flex_D.AddDataRow();
 											
-											newrow["CO_CD"] = g_LngUtil.InfoCompany.CompanyCode;
+											newrow["CO_CD"] = IGlobal.InfoCompany.CompanyCode;
 											
 											newrow["REQR_NB"] = this._flex_H["REQR_NB"];
 											
@@ -409,11 +408,11 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                     // The BOM expansion needs a loaded detail grid and an item on the current row.
                     if (_flex_D.Rows.Count <= _flex_D.Rows.Fixed)
                     {
-                        g_LngUtil.IMFrame.ShowMsg(LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1449, "조회 후 BOM정전개를 실행하십시오."), MessageBoxButtons.OK, Msg.IconType.Warning);
+                        IGlobal.IMFrame.ShowMsg(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1449, "조회 후 BOM정전개를 실행하십시오."), MessageBoxButtons.OK, Msg.IconType.Warning);
                     }
                     else if (!String.IsNullOrEmpty(_flex_D[_flex_D.Row, "ITEM_CD"].ToString()) && _flex_D.Rows.Count > _flex_D.Rows.Fixed)
                     {
-                        PageCallArgs menu = new PageCallArgs("SYSE050", LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1450, "BOM정전개II"));
+                        PageCallArgs menu = new PageCallArgs("SYSE050", LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1450, "BOM정전개II"));
                         menu.NewCreate = false;
                         menu.CallerCode = "SYSE050";
                         // The target page splits this parameter on semicolons in this fixed order:
@@ -428,7 +427,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                             , _flex_H[_flex_H.Row, "REQR_DT"].ToString()
                         );
                         
-                        g_LngUtil.IMFrame.CallPage(menu);
+                        IGlobal.IMFrame.CallPage(menu);
                     }
                     break;
                 #endregion [btnSWC1 BOM정전개]
@@ -446,7 +445,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                     {
                         if (_flex_H.Rows.Count <= _flex_H.Rows.Fixed)
                         {
-                            g_LngUtil.IMFrame.ShowMsg(LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1439, "조회 후 도면보기를 실행하십시오."), MessageBoxButtons.OK, Msg.IconType.Warning);
+                            IGlobal.IMFrame.ShowMsg(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1439, "조회 후 도면보기를 실행하십시오."), MessageBoxButtons.OK, Msg.IconType.Warning);
                         }
                         else
                         {
@@ -454,7 +453,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                             {
                                 if (String.IsNullOrEmpty(_flex_D[_flex_D.Row, "DOMYEON"].ToString()))
                                 {
-                                    g_LngUtil.IMFrame.ShowMsg(LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1440, "등록된 도면이 없습니다."));
+                                    IGlobal.IMFrame.ShowMsg(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1440, "등록된 도면이 없습니다."));
                                     return;
                                 }
 
@@ -464,7 +463,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 
                                 if (tmp.Length <= 1)
                                 {
-                                    g_LngUtil.IMFrame.ShowMsg(String.Format(LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1441, "품목등록 메뉴에서 '{0}' 품번 도면을 확인해주시기 바랍니다."), _flex_D[_flex_D.Row, "ITEM_CD"].ToString()));
+                                    IGlobal.IMFrame.ShowMsg(String.Format(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1441, "품목등록 메뉴에서 '{0}' 품번 도면을 확인해주시기 바랍니다."), _flex_D[_flex_D.Row, "ITEM_CD"].ToString()));
                                     return;
                                 }
 
@@ -491,13 +490,13 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                     }
                                     else
                                     {
-                                        g_LngUtil.IMFrame.ShowMsg(LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1442, "파일이 존재하지 않습니다."));
+                                        IGlobal.IMFrame.ShowMsg(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1442, "파일이 존재하지 않습니다."));
                                         return;
                                     }
                                 }
                                 else
                                 {
-                                    g_LngUtil.IMFrame.ShowMsg(LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1443, "파일 경로가 존재하지 않습니다."));
+                                    IGlobal.IMFrame.ShowMsg(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1443, "파일 경로가 존재하지 않습니다."));
                                     return;
                                 }
                             }                           
@@ -505,7 +504,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                     }
                     catch (Exception ex)
                     {
-                        g_LngUtil.IMFrame.ShowError(ex);
+                        IGlobal.IMFrame.ShowError(ex);
                     }
                     break;
                 #endregion [btnSWC2 도면보기]
@@ -520,7 +519,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                     {
                         if (_flex_H.Rows.Count <= _flex_H.Rows.Fixed)
                         {
-                            g_LngUtil.IMFrame.ShowMsg(LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1444, "조회 후 비고확인을 실행하십시오."), MessageBoxButtons.OK, Msg.IconType.Warning);
+                            IGlobal.IMFrame.ShowMsg(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1444, "조회 후 비고확인을 실행하십시오."), MessageBoxButtons.OK, Msg.IconType.Warning);
                         }
                         else
                         {
@@ -528,7 +527,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                             {
                                 if (String.IsNullOrEmpty(_flex_D[_flex_D.Row, "REMARK_DC"].ToString()))
                                 {
-                                    g_LngUtil.IMFrame.ShowMsg(LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1445, "등록된 파일이 없습니다."));
+                                    IGlobal.IMFrame.ShowMsg(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1445, "등록된 파일이 없습니다."));
                                     return;
                                 }
 
@@ -537,7 +536,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                 var tmp = _flex_D[_flex_D.Row, "REMARK_DC"].ToString().Split('\\');
                                 if (tmp.Length <= 1)
                                 {
-                                    g_LngUtil.IMFrame.ShowMsg(LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1446, "잘못된 파일 형식입니다.."));
+                                    IGlobal.IMFrame.ShowMsg(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1446, "잘못된 파일 형식입니다.."));
                                     return;
                                 }
                                 var strFileNM = tmp[tmp.Length - 1];
@@ -556,13 +555,13 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                                     }
                                     else
                                     {
-                                        g_LngUtil.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1442, "파일이 존재하지 않습니다."));
+                                        IGlobal.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1442, "파일이 존재하지 않습니다."));
                                         return;
                                     }
                                 }
                                 else
                                 {
-                                    g_LngUtil.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(g_LngUtil.GlobalConfig.CApplication.Language, "PMA0510", 1443, "파일 경로가 존재하지 않습니다."));
+                                    IGlobal.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1443, "파일 경로가 존재하지 않습니다."));
                                     return;
                                 }
                             }
@@ -570,7 +569,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                     }
                     catch (Exception ex)
                     {
-                        g_LngUtil.IMFrame.ShowError(ex);
+                        IGlobal.IMFrame.ShowError(ex);
                     }
                     break;
                 #endregion [btnSWC3 비고확인()]
