@@ -582,7 +582,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
         /// </summary>
         private bool NotSaveSearch()
         {
-            bool flag = false;
+            bool isChecked = false;
             if (_flex_H.RowCount > 1)
             {
                 if (_flex_H.GetCheckState(_flex_H.Row) == 
@@ -590,7 +590,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                     _flex_H.GetCheckState(_flex_H.Row) == 
                         Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE.PARTED)
                 {
-                    flag = true;
+                    isChecked = true;
                 }
             }
             else
@@ -598,7 +598,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                 return false;
             }
 
-            if (!flag)
+            if (!isChecked)
             {
                 if (_flex_D.RowCount > 1)
                 {
@@ -610,14 +610,14 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                             _flex_D.GetCheckState(I_EACH_ROW) == 
                                 Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE.PARTED)
                         {
-                            flag = true;
+                            isChecked = true;
                             break;
                         }
                     }
                 }
             }
 
-            return flag;
+            return isChecked;
         }
 
 

@@ -384,11 +384,11 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 
                             if (chpDlg.ShowDialog() == DialogResult.OK)
                             {
-                                DataRow iRow = chpDlg.DataRow;
+                                DataRow drPrevUm = chpDlg.DataRow;
 
                                 _flex_D.FlexGridV2.FinishEditing();
 
-                                _flex_D[_flex_D.Row, "REQ_UM"] = iRow["REQ_UM"];
+                                _flex_D[_flex_D.Row, "REQ_UM"] = drPrevUm["REQ_UM"];
 
                                 _calc.Calc(e.Row);
                             }

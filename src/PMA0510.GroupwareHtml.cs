@@ -44,8 +44,8 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             // These totals are accumulated in the same pass that writes the line rows, so the
             // subtotal row always matches the listed lines.
             string strHTML_row = "";
-            decimal req_amt = 0;
-            decimal req_weight = 0;
+            decimal preq_qt_sum = 0;
+            decimal sungin_qt_sum = 0;
             decimal amt_sum_g = 0;
             decimal amt_sum_v = 0;
             decimal amt_sum_h = 0;
@@ -85,8 +85,8 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 
                     // An empty value counts as 0. Any other text must parse as a decimal under the
                     // current culture, or Decimal.Parse throws and no form is built.
-                    req_amt += Decimal.Parse(dt_ret.Rows[i]["PREQ_QT"].ToString() == "" ? "0" : dt_ret.Rows[i]["PREQ_QT"].ToString());
-                    req_weight += Decimal.Parse(dt_ret.Rows[i]["SUNGIN_QT"].ToString() == "" ? "0" : dt_ret.Rows[i]["SUNGIN_QT"].ToString());
+                    preq_qt_sum += Decimal.Parse(dt_ret.Rows[i]["PREQ_QT"].ToString() == "" ? "0" : dt_ret.Rows[i]["PREQ_QT"].ToString());
+                    sungin_qt_sum += Decimal.Parse(dt_ret.Rows[i]["SUNGIN_QT"].ToString() == "" ? "0" : dt_ret.Rows[i]["SUNGIN_QT"].ToString());
                     amt_sum_g += Decimal.Parse(dt_ret.Rows[i]["REQG_AM"].ToString() == "" ? "0" : dt_ret.Rows[i]["REQG_AM"].ToString());
                     amt_sum_v += Decimal.Parse(dt_ret.Rows[i]["REQV_AM"].ToString() == "" ? "0" : dt_ret.Rows[i]["REQV_AM"].ToString());
                     amt_sum_h += Decimal.Parse(dt_ret.Rows[i]["REQH_AM"].ToString() == "" ? "0" : dt_ret.Rows[i]["REQH_AM"].ToString());
@@ -115,8 +115,8 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 
                     // These totals are the same as in the fixed-width branch. Any change to the
                     // totals has to be made in both branches.
-                    req_amt += Decimal.Parse(dt_ret.Rows[i]["PREQ_QT"].ToString() == "" ? "0" : dt_ret.Rows[i]["PREQ_QT"].ToString());
-                    req_weight += Decimal.Parse(dt_ret.Rows[i]["SUNGIN_QT"].ToString() == "" ? "0" : dt_ret.Rows[i]["SUNGIN_QT"].ToString());
+                    preq_qt_sum += Decimal.Parse(dt_ret.Rows[i]["PREQ_QT"].ToString() == "" ? "0" : dt_ret.Rows[i]["PREQ_QT"].ToString());
+                    sungin_qt_sum += Decimal.Parse(dt_ret.Rows[i]["SUNGIN_QT"].ToString() == "" ? "0" : dt_ret.Rows[i]["SUNGIN_QT"].ToString());
                     amt_sum_g += Decimal.Parse(dt_ret.Rows[i]["REQG_AM"].ToString() == "" ? "0" : dt_ret.Rows[i]["REQG_AM"].ToString());
                     amt_sum_v += Decimal.Parse(dt_ret.Rows[i]["REQV_AM"].ToString() == "" ? "0" : dt_ret.Rows[i]["REQV_AM"].ToString());
                     amt_sum_h += Decimal.Parse(dt_ret.Rows[i]["REQH_AM"].ToString() == "" ? "0" : dt_ret.Rows[i]["REQH_AM"].ToString());
@@ -281,10 +281,10 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             // even to the fixed-width customer.
             CreateHtml += "    <td width=46% height=\'22\' colspan=\'6\' bgcolor=\'#FFDAB9\' class=\'font\'>\r\n";
             CreateHtml += "    <div align=\'center\' class=\'tit_03\'>" + LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1362, "소 계") + " </div></td>\r\n";
-            // req_amt holds the sum of requested quantities and req_weight the sum of approved
-            // quantities, despite their names. For example, lines with 2 and 3.5 show 5.5.
-            CreateHtml += "<!--" + LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1363, "소계/품의수량") + "--><td width=7% height=\'22\' bgcolor=\'#FFF8DC\' class=\'font\'><div align=\'right\'>" + End_Number(req_amt.ToString(), "L", "02") + "</div></td>\r\n";
-            CreateHtml += "<!--" + LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1364, "소계/승인수량") + "--><td width=7% height=\'22\' bgcolor=\'#FFF8DC\' class=\'font\'><div align=\'right\'>" + End_Number(req_weight.ToString(), "L", "02") + "</div></td>\r\n";
+            // The subtotals of the requested and of the approved quantities: lines with 2 and 3.5
+            // show 5.5.
+            CreateHtml += "<!--" + LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1363, "소계/품의수량") + "--><td width=7% height=\'22\' bgcolor=\'#FFF8DC\' class=\'font\'><div align=\'right\'>" + End_Number(preq_qt_sum.ToString(), "L", "02") + "</div></td>\r\n";
+            CreateHtml += "<!--" + LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1364, "소계/승인수량") + "--><td width=7% height=\'22\' bgcolor=\'#FFF8DC\' class=\'font\'><div align=\'right\'>" + End_Number(sungin_qt_sum.ToString(), "L", "02") + "</div></td>\r\n";
             // The unit-price column is left blank, because adding up prices would mean nothing.
             CreateHtml += "<!--" + LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1365, "소계/단가") + "--><td width=7% height=\'22\' bgcolor=\'#FFF8DC\' class=\'font\'><div align=\'right\'></div></td>\r\n";
             CreateHtml += "<!--" + LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1366, "소계/공급가") + "--><td width=11% height=\'22\' bgcolor=\'#FFF8DC\' class=\'font\'><div align=\'right\'>" + End_Number(amt_sum_g.ToString(), "L", "06") + "</div></td>\r\n";

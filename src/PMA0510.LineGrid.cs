@@ -774,23 +774,23 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
         #region .. SP : OnDataProcess(obj) ..
         private bool OnLpurreq_Rlse_DBHandler(object obj)
         {
-            object[] obj1 = null;
+            object[] objPara = null;
 
             FlexGridDBEvents e = (FlexGridDBEvents)obj;
             // The parameter array sizes must match what _flex_H_MakeParam and _flex_D_MakeParam
             // fill.
-            obj1 = new object[27];
+            objPara = new object[27];
             DataRow row = (DataRow)e.Value;
 
             try
             {
                 // DB에 넘길 파라미터 만들러 가기..					
-                _flex_H_MakeParam(obj1, row, e.DBAction);
+                _flex_H_MakeParam(objPara, row, e.DBAction);
 
                 if (e.DBAction == DBAction.Insert)
                 {
                     // DB에 파라미터를 넘기고 실행..(Insert)
-                    string[] result = (string[])IMFrame.Invoke("USP_PMA0510_INSERT_H", obj1);
+                    string[] result = (string[])IMFrame.Invoke("USP_PMA0510_INSERT_H", objPara);
 
                     // The insert procedure returns the new request number and currency code. Both
                     // are written back so detail rows and later updates can use them.
@@ -801,7 +801,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                 if (e.DBAction == DBAction.Update)
                 {
                     // DB에 파라미터를 넘기고 실행..(Update)
-                    IMFrame.Invoke("USP_PMA0510_UPDATE_H", obj1);
+                    IMFrame.Invoke("USP_PMA0510_UPDATE_H", objPara);
                 }
                 else if (e.DBAction == DBAction.Delete)
                 {
@@ -826,21 +826,21 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
         #region .. SP : OnDataProcess(obj) ..
         private bool OnLpurreq_Rlse_D_DBHandler(object obj)
         {
-            object[] obj1 = null;
+            object[] objPara = null;
 
             FlexGridDBEvents e = (FlexGridDBEvents)obj;
-            obj1 = new object[29];
+            objPara = new object[29];
             DataRow row = (DataRow)e.Value;
 
             try
             {
                 // DB에 넘길 파라미터 만들러 가기..					
-                _flex_D_MakeParam(obj1, row, e.DBAction);
+                _flex_D_MakeParam(objPara, row, e.DBAction);
 
                 if (e.DBAction == DBAction.Insert)
                 {
                     // DB에 파라미터를 넘기고 실행..(Insert)
-                    string[] result = (string[])IMFrame.Invoke("USP_PMA0510_INSERT_D", obj1);
+                    string[] result = (string[])IMFrame.Invoke("USP_PMA0510_INSERT_D", objPara);
 
                     // 1. 요청순서
                     row["REQR_SQ"] = result[0];
@@ -849,7 +849,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                 if (e.DBAction == DBAction.Update)
                 {
                     // DB에 파라미터를 넘기고 실행..(Update)
-                    IMFrame.Invoke("USP_PMA0510_UPDATE_D", obj1);
+                    IMFrame.Invoke("USP_PMA0510_UPDATE_D", objPara);
                 }
                 else if (e.DBAction == DBAction.Delete)
                 {                   

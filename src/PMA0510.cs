@@ -424,17 +424,17 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             _flex_H.SetDataMap("REQODR_FG", dtFlex, "FLAG_CD", "FLAG_NM");
 
             // 부가세구분 FG
-            DataTable dt9 = CtrlCode.GetCodeData("VAT_FG_24", null);
-            // dt9 is loaded with the same code group as dtVAT_RT but is a separate call, so the
+            DataTable dtVAT_FG = CtrlCode.GetCodeData("VAT_FG_24", null);
+            // dtVAT_FG is loaded with the same code group as dtVAT_RT but is a separate call, so the
             // grid map does not share the field's table.
-            _flex_H.SetDataMap("VAT_FG", dt9, "FLAG_CD", "FLAG_NM");
+            _flex_H.SetDataMap("VAT_FG", dtVAT_FG, "FLAG_CD", "FLAG_NM");
 
 
             // Both columns are Unique, so adding a second row with a repeated code or name would
             // raise a constraint error.
             if (isCustomizeCYDADOR)
             {
-                DataTable dt10 = new DataTable();
+                DataTable dtCUST_FG = new DataTable();
                 DataColumn workcol;
                 DataRow workrow;
 
@@ -442,25 +442,25 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                 workcol.DataType = System.Type.GetType("System.String");
                 workcol.ColumnName = "FLAG_CD";
                 workcol.Unique = true;
-                dt10.Columns.Add(workcol);
+                dtCUST_FG.Columns.Add(workcol);
 
                 workcol = new DataColumn();
                 workcol.DataType = System.Type.GetType("System.String");
                 workcol.ColumnName = "FLAG_NM";
                 workcol.Unique = true;
-                dt10.Columns.Add(workcol);
+                dtCUST_FG.Columns.Add(workcol);
 
-                workrow = dt10.NewRow();
+                workrow = dtCUST_FG.NewRow();
                 workrow["FLAG_CD"] = "0";
                 workrow["FLAG_NM"] = LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1381, "부");
-                dt10.Rows.Add(workrow);
+                dtCUST_FG.Rows.Add(workrow);
 
-                workrow = dt10.NewRow();
+                workrow = dtCUST_FG.NewRow();
                 workrow["FLAG_CD"] = "1";
                 workrow["FLAG_NM"] = LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "PMA0510", 1382, "여");
-                dt10.Rows.Add(workrow);
+                dtCUST_FG.Rows.Add(workrow);
 
-                _flex_H.SetDataMap("CUST_FG", dt10, "FLAG_CD", "FLAG_NM");
+                _flex_H.SetDataMap("CUST_FG", dtCUST_FG, "FLAG_CD", "FLAG_NM");
             }
 
             string[] arr_combo_code2 = { "0", "1" };

@@ -99,7 +99,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial {
                 this.oneGrid1.Enabled = false;
             }
 
-            this.oneGrid.BeforeItemFocusChange += new ItemFocusEventHandler(this.oneGrid1_BeforeItemFocusChange);
+            this.oneGrid.BeforeItemFocusChange += new ItemFocusEventHandler(this.oneGrid_BeforeItemFocusChange);
             this.btnSearch.Click += new System.EventHandler(this.On_btnSearch_Click);
             this.btnApply.Click += new System.EventHandler(this.On_btnApply_Click);
             this.btnCancel.Click += new System.EventHandler(this.On_btnCancel_Click);
@@ -186,7 +186,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial {
         /// Pressing Next from the level field runs the expansion instead of moving focus. It then
         /// puts the cursor on the first data row's ITEM_CD.
         /// </summary>
-        private void oneGrid1_BeforeItemFocusChange(object sender, ItemFocusEventArgs e) {
+        private void oneGrid_BeforeItemFocusChange(object sender, ItemFocusEventArgs e) {
             try {
                 if (this.oLEVEL_CD == e.Control) {
                     if (e.KeyDirection == Selneza.BCL.Windows.Controls.KeyDirectionEnums.Next) {

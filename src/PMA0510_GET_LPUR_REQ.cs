@@ -71,7 +71,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
         private String m_sPLN_CD = ""; // 사용자
         private String m_sPLN_NM = ""; // 사용자
         private String m_sSHIPREQ_DT = "";
-        private String m_sKEY_LOCK = "";
+        private String m_sCUST_CD = "";
         #endregion
 
         /// <summary>
@@ -142,8 +142,8 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 
             // m_bKEY_LOCK is set only when the configured customer code equals one of the two
             // listed values. Otherwise it keeps its default of false.
-            m_sKEY_LOCK = IGlobal.InfoConfig.GetSdbCfg("CUST_CD");
-            if (m_sKEY_LOCK == "31864" || m_sKEY_LOCK == "35533")
+            m_sCUST_CD = IGlobal.InfoConfig.GetSdbCfg("CUST_CD");
+            if (m_sCUST_CD == "31864" || m_sCUST_CD == "35533")
             {
                 m_bKEY_LOCK = true;
             }
@@ -333,10 +333,10 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
         {
             try
             {
-                RoundedButton m_btn = (RoundedButton)sender;
+                RoundedButton btn = (RoundedButton)sender;
 
                 #region 조회버튼
-                if (m_btn.Equals(this.btnSearch))
+                if (btn.Equals(this.btnSearch))
                 {
                     // Re-entry guard. A second click while SelectList is still running is ignored.
                     if (this.m_bSearching)
@@ -354,7 +354,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                 #endregion 조회버튼
 
                 #region 적용버튼
-                else if (m_btn.Equals(this.btnApply))
+                else if (btn.Equals(this.btnApply))
                 {
                     int currentIdx = this.tabControlExt1.SelectedIndex;
                     this.m_dtApply = this.m_applyHelper.GetSelectedDataTable(currentIdx);
@@ -377,7 +377,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                 #endregion 적용버튼
 
                 #region 일괄적용
-                else if (m_btn.Equals(this.btnApply_All))
+                else if (btn.Equals(this.btnApply_All))
                 {
                     int currentIdx = this.tabControlExt1.SelectedIndex;
                     this.m_dtApply = this.m_applyHelper.GetSelectedDataTable(currentIdx);
@@ -427,7 +427,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
                 #endregion 일괄적용
 
                 #region 닫기버튼
-                else if (m_btn.Equals(this.btnCancel))
+                else if (btn.Equals(this.btnCancel))
                 {
                     // Clearing m_dtApply before closing means the parent sees no rows to apply.
                     this.m_dtApply = null;

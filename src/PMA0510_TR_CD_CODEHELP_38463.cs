@@ -370,10 +370,10 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
         {
             try
             {
-                DataRow geData = this._flex.GetDataRow(this._flex.Row);
+                DataRow dataRow = this._flex.GetDataRow(this._flex.Row);
 
                 // A null row leaves any earlier selection in place; the field is never cleared.
-                if (geData != null) this.selectedDataRows = geData;
+                if (dataRow != null) this.selectedDataRows = dataRow;
             }
             catch (Exception ex)
             {
@@ -396,7 +396,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             // gives false.
             try
             {
-                System.Data.DataRow[] foundData = MakeParam(editVal);
+                System.Data.DataRow[] foundData = TrCdSearch(editVal);
 
                 if (foundData == null || foundData.Length == 0)
                     return false;
@@ -421,7 +421,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
             {
                 // Matches on TR_CD like CodeSearch; null on failure, an empty array when nothing
                 // matches.
-                System.Data.DataRow[] foundData = MakeParam(editVal);
+                System.Data.DataRow[] foundData = TrCdSearch(editVal);
 
                 return foundData;
             }
@@ -436,7 +436,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
         /// 거래처 코드로 조회 결과를 검색합니다.
         /// </summary>
         /// <returns></returns>
-        private System.Data.DataRow[] MakeParam(string editVal)
+        private System.Data.DataRow[] TrCdSearch(string editVal)
         {
             try
             {
