@@ -153,10 +153,9 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 				bool bCheck2 = false;
 				if (isChecked_D)
 				{
-					i = _flex_D.Rows.Count - 1;
 					// Rows are removed from the bottom up so removal does not shift the indexes
 					// still to be visited.
-					for (; i >= _flex_D.Rows.Fixed; i--)
+					for (i = _flex_D.Rows.Count - 1; i >= _flex_D.Rows.Fixed; i--)
 					{
 						if (_flex_D.GetCellCheck(i, "S"))
 						{
@@ -192,8 +191,7 @@ namespace Selneza.Asp.Pages.PurchaseMaterial
 
 				if (isChecked_H)
 				{
-					i = _flex_H.Rows.Count - 1;
-					for (; i >= _flex_H.Rows.Fixed; i--)
+					for (i = _flex_H.Rows.Count - 1; i >= _flex_H.Rows.Fixed; i--)
 					{
 						if (_flex_H.GetCellCheck(i, "S"))
 						{
